@@ -1,0 +1,57 @@
+using CYVEREL.Model;
+using System.Data;
+namespace CYVEREL.IDAL
+{
+    /// <summary>
+    /// 接口层GZ_DA_DALBGLB 的摘要说明。
+    /// </summary>
+    public interface IGZ_DA_DALBGLB
+    {
+
+        /// <summary>
+        /// 是否存在该记录
+        /// </summary>
+        bool Exists(string LBBM);
+
+
+        /// <summary>
+        /// 增加一条数据
+        /// </summary>
+        bool Add(CYVEREL.Model.GZ_DA_DALBGLB model);
+        /// <summary>
+        /// 更新一条数据
+        /// </summary>
+        bool Update(CYVEREL.Model.GZ_DA_DALBGLB model);
+        /// <summary>
+        /// 删除一条数据
+        /// </summary>
+        bool Delete(string LBBM);
+        bool DeleteList(string LBBMlist);
+        /// <summary>
+        /// 得到一个对象实体
+        /// </summary>
+        CYVEREL.Model.GZ_DA_DALBGLB GetModel(string LBBM);
+        CYVEREL.Model.GZ_DA_DALBGLB DataRowToModel(DataRow row);
+        /// <summary>
+        /// 获得数据列表
+        /// </summary>
+        DataSet GetList(string strWhere);
+        /// <summary>
+        /// 获得前几行数据
+        /// </summary>
+        DataSet GetList(int Top, string strWhere, string filedOrder);
+        /// <summary>
+        /// 获取记录总数
+        /// </summary>
+        int GetRecordCount(string strWhere);
+        /// <summary>
+        /// 分页获取数据列表
+        /// </summary>
+        DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex);
+
+        /// <summary>
+        /// 根据model获取相应的sql语句
+        /// </summary>
+        string BuildSql(CYVEREL.Model.SqlTypeEnum sqlType, CYVEREL.Model.GZ_DA_DALBGLB model);
+    }
+}

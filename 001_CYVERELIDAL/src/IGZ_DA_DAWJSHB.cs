@@ -1,0 +1,66 @@
+using CYVEREL.Model;
+using System.Data;
+namespace CYVEREL.IDAL
+{
+	/// <summary>
+	/// 接口层GZ_DA_DAWJSHB 的摘要说明。
+	/// </summary>
+	public interface IGZ_DA_DAWJSHB
+	{
+
+
+        /// <summary>
+        /// 是否存在该记录
+        /// </summary>
+        bool Exists(string WJBM, string YWLX, string BHYY, string DALBBM, string ZXSJ, string BDSJ, string RYBM, long ID);
+
+
+        /// <summary>
+        /// 增加一条数据
+        /// </summary>
+        long Add(CYVEREL.Model.GZ_DA_DAWJSHB model);
+        /// <summary>
+        /// 更新一条数据
+        /// </summary>
+        bool Update(CYVEREL.Model.GZ_DA_DAWJSHB model);
+        /// <summary>
+        /// 删除一条数据
+        /// </summary>
+        bool Delete(long ID);
+        /// <summary>
+        /// 删除一条数据
+        /// </summary>
+        bool Delete(string WJBM, string YWLX, string BHYY, string DALBBM, string ZXSJ, string BDSJ, string RYBM, long ID);
+        bool DeleteList(string IDlist);
+        bool DeleteListByWhere(string RYBM);
+        /// <summary>
+        /// 得到一个对象实体
+        /// </summary>
+        CYVEREL.Model.GZ_DA_DAWJSHB GetModel(long ID);
+        CYVEREL.Model.GZ_DA_DAWJSHB DataRowToModel(DataRow row);
+        /// <summary>
+        /// 获得数据列表
+        /// </summary>
+        DataSet GetList(string strWhere);
+        /// <summary>
+        /// 获得前几行数据
+        /// </summary>
+        DataSet GetList(int Top, string strWhere, string filedOrder);
+        /// <summary>
+        /// 获取记录总数
+        /// </summary>
+        int GetRecordCount(string strWhere);
+        /// <summary>
+        /// 分页获取数据列表
+        /// </summary>
+        DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex);
+        /// <summary>
+        /// 暂存材料获取文件列表
+        /// </summary>
+        DataSet GetBCSCList(string RYBM,string SSQY);
+        /// <summary>
+        /// 零散文件暂存获取文件列表
+        /// </summary>
+        DataSet GetLSSCList(string RYBM, string SSQY);
+    }
+}

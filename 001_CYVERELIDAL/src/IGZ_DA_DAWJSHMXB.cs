@@ -1,0 +1,70 @@
+using CYVEREL.Model;
+using System.Data;
+namespace CYVEREL.IDAL
+{
+	/// <summary>
+	/// 接口层GZ_DA_DAWJSHMXB 的摘要说明。
+	/// </summary>
+	public interface IGZ_DA_DAWJSHMXB
+	{
+				#region  BasicMethod
+					/// <summary>
+		/// 得到最大ID
+		/// </summary>
+		int GetMaxId();
+				
+		/// <summary>
+		/// 是否存在该记录
+		/// </summary>
+		bool Exists(string WJBM, string RYBM, string YWLX, string BHYY, string ZXSJ, string BDSJ, string DALBBM, int PXH, long ID);
+		
+		
+		/// <summary>
+		/// 增加一条数据
+		/// </summary>
+		long Add(CYVEREL.Model.GZ_DA_DAWJSHMXB model);
+		/// <summary>
+		/// 更新一条数据
+		/// </summary>
+		bool Update(CYVEREL.Model.GZ_DA_DAWJSHMXB model);
+		/// <summary>
+		/// 删除一条数据
+		/// </summary>
+		bool Delete(long ID);
+        /// <summary>
+        /// 删除一条数据
+        /// </summary>
+        bool Delete(string WJBM, string RYBM, string YWLX, string BHYY, string ZXSJ, string BDSJ, string DALBBM, int PXH, long ID);
+        bool DeleteList(string IDlist );
+        /// <summary>
+        /// 根据条件删除记录
+        /// </summary>
+        bool DeleteListByWhere(string where);
+        /// <summary>
+        /// 得到一个对象实体
+        /// </summary>
+        CYVEREL.Model.GZ_DA_DAWJSHMXB GetModel(long ID);
+		CYVEREL.Model.GZ_DA_DAWJSHMXB DataRowToModel(DataRow row);
+		/// <summary>
+		/// 获得数据列表
+		/// </summary>
+		DataSet GetList(string strWhere);
+		/// <summary>
+		/// 获得前几行数据
+		/// </summary>
+		DataSet GetList(int Top,string strWhere,string filedOrder);
+		/// <summary>
+		/// 获取记录总数
+		/// </summary>
+		int GetRecordCount(string strWhere);
+		/// <summary>
+		/// 分页获取数据列表
+		/// </summary>
+		DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex);
+		#endregion
+		
+		#region  ExtensionMethod
+		string BuildSql(CYVEREL.Model.SqlTypeEnum sqlType,CYVEREL.Model.GZ_DA_DAWJSHMXB model);
+		#endregion  ExtensionMethod
+	}
+}

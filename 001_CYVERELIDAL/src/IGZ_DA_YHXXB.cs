@@ -1,0 +1,56 @@
+using CYVEREL.Model;
+using System.Data;
+namespace CYVEREL.IDAL
+{
+    /// <summary>
+    /// 接口层GZ_DA_YHXXB 的摘要说明。
+    /// </summary>
+    public interface IGZ_DA_YHXXB
+    {
+
+        /// <summary>
+        /// 增加一条数据
+        /// </summary>
+        long Add(CYVEREL.Model.GZ_DA_YHXXB model);
+        /// <summary>
+        /// 更新一条数据
+        /// </summary>
+        bool Update(CYVEREL.Model.GZ_DA_YHXXB model);
+        /// <summary>
+        /// 删除一条数据
+        /// </summary>
+        bool Delete(long ID);
+        bool DeleteList(string IDlist);
+        /// <summary>
+        /// 得到一个对象实体
+        /// </summary>
+        CYVEREL.Model.GZ_DA_YHXXB GetModel(long ID);
+        CYVEREL.Model.GZ_DA_YHXXB DataRowToModel(DataRow row);
+        /// <summary>
+        /// 获得数据列表
+        /// </summary>
+        DataSet GetList(string strWhere);
+        /// <summary>
+        /// 获得前几行数据
+        /// </summary>
+        DataSet GetList(int Top, string strWhere, string filedOrder);
+        /// <summary>
+        /// 获取记录总数
+        /// </summary>
+        int GetRecordCount(string strWhere);
+        /// <summary>
+        /// 分页获取数据列表
+        /// </summary>
+        DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex);
+
+        /// <summary>
+        /// 设置ID为XX的记录的字段值
+        /// </summary>
+        bool SetValueByID(string idlist, string valStr);
+        /// <summary>
+        /// 是否存在该用户名
+        /// </summary>
+        bool Exists(string yhm);
+
+    }
+}

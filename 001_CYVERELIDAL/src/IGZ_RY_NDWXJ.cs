@@ -1,0 +1,61 @@
+using System.Data;
+namespace CYVEREL.IDAL
+{
+    /// <summary>
+    /// 接口层GZ_RY_NDWXJ
+    /// </summary>
+    public interface IGZ_RY_NDWXJ
+    {
+        #region  BasicMethod
+
+
+        /// <summary>
+        /// 是否存在该记录
+        /// </summary>
+        bool Exists(string NIAND, string DWBM, string RYBM);
+        /// <summary>
+        /// 增加一条数据
+        /// </summary>
+        bool Add(CYVEREL.Model.GZ_RY_NDWXJ model);
+        /// <summary>
+        /// 更新一条数据
+        /// </summary>
+        bool Update(CYVEREL.Model.GZ_RY_NDWXJ model);
+        /// <summary>
+        /// 删除一条数据
+        /// </summary>
+        bool Delete(string NIAND, string DWBM, string RYBM);
+
+
+        /// <summary>
+        /// 得到一个对象实体
+        /// </summary>
+        CYVEREL.Model.GZ_RY_NDWXJ GetModel(string NIAND, string DWBM, string RYBM);
+        /// <summary>
+        /// 得到一个对象实体
+        /// </summary>
+        CYVEREL.Model.GZ_RY_NDWXJ DataRowToModel(DataRow row);
+        /// <summary>
+        /// 获得数据列表
+        /// </summary>
+        DataSet GetList(string strWhere);
+        /// <summary>
+        /// 获得前几行数据
+        /// </summary>
+        DataSet GetList(int Top, string strWhere, string filedOrder);
+        
+        /// <summary>
+        /// 获取记录总数
+        /// </summary>
+        int GetRecordCount(string strWhere);
+        /// <summary>
+        /// 分页获取数据列表
+        /// </summary>
+        DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex);
+
+        #endregion  BasicMethod
+        #region 特殊方法
+        DataSet GetList(string DWBM, string select_RYBM, string ND);
+        #endregion 
+    }
+}

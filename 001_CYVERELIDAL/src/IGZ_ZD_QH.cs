@@ -1,0 +1,64 @@
+using System.Data;
+using CYVEREL.Model;
+namespace CYVEREL.IDAL
+{
+	/// <summary>
+	/// 接口层GZ_ZD_QH
+	/// </summary>
+	public interface IGZ_ZD_QH
+	{
+		#region  BasicMethod
+
+		/// <summary>
+		/// 是否存在该记录
+		/// </summary>
+		bool Exists(string QYBM);
+		/// <summary>
+		/// 增加一条数据
+		/// </summary>
+		bool Add(CYVEREL.Model.GZ_ZD_QH model);
+		/// <summary>
+		/// 更新一条数据
+		/// </summary>
+		bool Update(CYVEREL.Model.GZ_ZD_QH model);
+		/// <summary>
+		/// 删除一条数据
+		/// </summary>
+		bool Delete(string QYBM);
+		/// <summary>
+		/// 批量删除数据
+		/// </summary>
+		bool DeleteList(string QYBMlist );
+		/// <summary>
+		/// 得到一个对象实体
+		/// </summary>
+		CYVEREL.Model.GZ_ZD_QH GetModel(string QYBM);
+        CYVEREL.Model.GZ_ZD_QH DataRowToModel(DataRow row);
+		/// <summary>
+		/// 获得数据列表
+		/// </summary>
+		DataSet GetList(string strWhere);
+		/// <summary>
+		/// 获得前几行数据
+		/// </summary>
+		DataSet GetList(int Top,string strWhere,string filedOrder);
+		/// <summary>
+		/// 获得总记录数
+		/// </summary>
+		/// <param name="strWhere"></param>
+		/// <returns></returns>
+		int GetRecordCount(string strWhere);
+		/// <summary>
+		/// 分页获取数据列表
+		/// </summary>
+		DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex);
+
+        bool SetValue(string ColAndVal, string strWhere);
+        string GetColValue(string ColCode, string strWhere);
+		#endregion  BasicMethod
+		#region  ExtensionMethod
+        DataSet GetQHTree(string strWhere);
+        DataSet GetQHTree(string strWhere,string OrderBySql);
+		#endregion  ExtensionMethod
+	}
+}

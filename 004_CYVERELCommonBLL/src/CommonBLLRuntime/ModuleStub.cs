@@ -1,0 +1,8 @@
+namespace CommonBLLRuntime
+{
+    internal class ModuleStub
+    {
+        static bool initialized = false;
+        internal static void Initialize() { }
+    }
+}

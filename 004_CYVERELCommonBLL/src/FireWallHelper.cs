@@ -1,0 +1,6 @@
+namespace CYVEREL.CommonBLL
+{
+    public class FireWallHelper
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace System
+{
+    public enum DateTimeFormat
+    {
+        yyyyMMddHHmmss = 1,
+        yyyyMMdd = 2
+    }
+}

@@ -1,0 +1,64 @@
+using System;
+
+namespace CYVEREL.Model
+{
+    /// <summary>
+    /// 机关工作人员基本工资实体类
+    /// </summary>
+    [Serializable()]
+    public class GZ_BZ_GWYJBGZ
+    {
+        public GZ_BZ_GWYJBGZ()
+        { }
+
+        private string _fbny;
+        /// <summary>
+        /// 发布年月
+        /// </summary>
+        public string FBNY
+        {
+            get { return _fbny; }
+            set { _fbny = value; }
+        }
+
+        private string _gzlxbm;
+        /// <summary>
+        /// 工资类型编码
+        /// </summary>
+        public string GZLXBM
+        {
+            get { return _gzlxbm; }
+            set { _gzlxbm = value; }
+        }
+
+        private int _jb;
+        /// <summary>
+        /// 级别
+        /// </summary>
+        public int JB
+        {
+            get { return _jb; }
+            set { _jb = value; }
+        }
+
+        private int _dc;
+        /// <summary>
+        /// 档次
+        /// </summary>
+        public int DC
+        {
+            get { return _dc; }
+            set { _dc = value; }
+        }
+
+        private decimal _je;
+        /// <summary>
+        /// 金额
+        /// </summary>
+        public decimal JE
+        {
+            get { return _je; }
+            set { _je = value; }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace ModuleSupport
+{
+    class ModuleInitializer
+    {
+        internal static void Initialize()
+        {
+        }
+    }
+}
