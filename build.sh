@@ -1,0 +1,7 @@
+#!/usr/bin/env bash
+# Builds every part in NB.sln (and the stand-ins under stubs/) and runs all tests.
+set -euo pipefail
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+dotnet build NB.sln -v q -nologo
+dotnet test NB.sln --no-build -v q -nologo
