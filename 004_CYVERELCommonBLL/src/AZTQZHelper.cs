@@ -1,4 +1,3 @@
-using AnyPDFActiveXLib;
 using System.Windows.Forms;
 
 namespace CYVEREL.CommonBLL

@@ -1,4 +1,3 @@
-using CYVEREL.CommonDAL;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

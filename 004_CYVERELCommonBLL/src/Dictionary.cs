@@ -186,6 +186,18 @@ namespace CYVEREL.CommonBLL
             TypeRYBZ_New = 53,
             TypeDWFL = 54,
             TypeRYBZ_ryxx_bzxz_sjy_2 = 55,
+            // 人员字典（GZ_ZD_ZDXX.ZDFLBM = "QXK" + 两位编号，与DAL中F_GET_ZDZ所用编号一致）
+            XB = 1,
+            XBDM = 1,
+            MZ = 2,
+            MZDM = 2,
+            ZW = 8,
+            RYZT = 16,
+            RYZTDM = 16,
+            ZJFL = 21,
+            RYJFXS = 21,
+            ZGLYGG = 22,
+            RYGLFS = 22,
         }
 
         public enum SQLXType : int

@@ -4,11 +4,12 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using DSST.CEL.SS.Util;
-using DSST.CEL.SS.UserModel;
-using DSST.CEL.HPSF;
-using DSST.CEL.HSSF.Util;
-using DSST.CEL.HSSF.UserModel;
+using NPOI.SS.Util;
+using NPOI.SS.UserModel;
+using NPOI.HPSF;
+using NPOI.HSSF.Util;
+using NPOI.HSSF.UserModel;
+using HorizontalAlignment = NPOI.SS.UserModel.HorizontalAlignment;
 using System.Runtime.InteropServices;
 using System.Drawing;
 
@@ -203,7 +204,7 @@ namespace CYVEREL.CommonBLL
                     fristRow.CreateCell(celIndex);
                 }
                 CurrentCel = CurrentRow.CreateCell(celIndex);
-                CurrentCel.SetCellType(CellType.Str);
+                CurrentCel.SetCellType(CellType.String);
                 //设置列样式
                 ICellStyle columnDefaultStyle = Workbook.CreateCellStyle();
                 columnDefaultStyle.VerticalAlignment = VerticalAlignment.Center;
@@ -329,7 +330,7 @@ namespace CYVEREL.CommonBLL
                 //设置红色字体
                 IFont redFont = Workbook.CreateFont();
                 redFont.FontHeightInPoints = 12;
-                redFont.Color = HSSFColor.RED.index;
+                redFont.Color = HSSFColor.Red.Index;
                 ICellStyle redStyle = Workbook.CreateCellStyle();
                 //填充内容
                 foreach (DataGridViewRow row in rows)
@@ -376,7 +377,7 @@ namespace CYVEREL.CommonBLL
                         {
                             cell.CellStyle = redStyle;
                         }
-                        cell.SetCellType(CellType.Str);
+                        cell.SetCellType(CellType.String);
 
                     }
                 }
@@ -483,7 +484,7 @@ namespace CYVEREL.CommonBLL
                             case CellType.Numeric:
                                 dr[colIndex - startColumn] = cell.NumericCellValue;
                                 break;
-                            case CellType.Str:
+                            case CellType.String:
                                 dr[colIndex - startColumn] = cell.StringCellValue.Trim();
                                 break;
                             default:
@@ -562,7 +563,7 @@ namespace CYVEREL.CommonBLL
                                 value = cell.RichStringCellValue; break;
                             case CellType.Numeric:
                                 value = cell.NumericCellValue; break;
-                            case CellType.Str:
+                            case CellType.String:
                                 value = cell.StringCellValue.Trim(); break;
                             default:
                                 break;
@@ -652,7 +653,7 @@ namespace CYVEREL.CommonBLL
                             case CellType.Numeric:
                                 value = cell.NumericCellValue;
                                 break;
-                            case CellType.Str:
+                            case CellType.String:
                                 value = cell.StringCellValue.Trim();
                                 break;
                             case CellType.Blank:

@@ -28,6 +28,10 @@ namespace CYVEREL.CommonBLL
         public static Type strType = "".GetType();
         public static Type longType = (1L).GetType();
         public static Type doubleType = (1D).GetType();
+        /// <summary>
+        /// 表名前缀，读出的字段值中去掉它
+        /// </summary>
+        public static string tablePrefix = "dbo.";
 
         public static DataTable SearchFromDataTable(DataTable dt, int nameIndex, string key)
         {

@@ -13,8 +13,6 @@ using System.Net;
 using System.Text;
 using System.Web;
 using CYVEREL.Common;
-using CYVEREL.Common.Extension;
-using CYVEREL.DBAccess.App.Model.Common;
 using Newtonsoft.Json.Linq;
 using CYVEREL.Model;
 

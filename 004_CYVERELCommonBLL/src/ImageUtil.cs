@@ -10,7 +10,6 @@ using System.Windows.Forms;
 
 using CYVEREL.Model;
 using System.Drawing;
-using CYVEREL.Common.Extension;
 
 namespace CYVEREL.CommonBLL
 {

@@ -113,6 +113,91 @@ namespace CYVEREL.CommonBLL
 
 
         /// <summary>
+        /// 功能类型编码：财政局、人社局、企业、直管局
+        /// </summary>
+        public static string GMLX_CZJ = "财政局";
+        public static string GMLX_RSJ = "人社局";
+        public static string GMLX_QYJFHLX = "企业";
+        public static string GMLX_ZGJ = "直管局";
+
+        /// <summary>
+        /// 下拉框数据表的编码列、名称列
+        /// </summary>
+        public static string RSGZ_FIELDNAMES = "DM";
+        public static string RSGZ_FIELDTEXT = "MC";
+
+        /// <summary>
+        /// 第三人（复核）单位编码
+        /// </summary>
+        public static string RSGZ_DSRFZBM = "";
+
+        // 计发类型：编码及名称
+        public static string RSGZ_BH = "BH";
+        public static string RSGZ_BHMC = "编号";
+        public static string RSGZ_XM = "XM";
+        public static string RSGZ_XMMC = "姓名";
+        public static string RSGZ_ZW = "ZW";
+        public static string RSGZ_ZWMC = "职务";
+        public static string RSGZ_ZWJB = "ZWJB";
+        public static string RSGZ_ZWJBMC = "职务级别";
+        public static string RSGZ_GZXZ = "GZXZ";
+        public static string RSGZ_GZXZMC = "工资性质";
+        public static string RSGZ_BMGWFE = "BMGWFE";
+        public static string RSGZ_BMGWFEMC = "部门岗位份额";
+        public static string RSGZ_JXGZ = "JXGZ";
+        public static string RSGZ_JXGZMC = "绩效工资";
+        public static string RSGZ_BMJL = "BMJL";
+        public static string RSGZ_BMJLMC = "部门奖励";
+        public static string RSGZ_HZZF = "HZZF";
+        public static string RSGZ_HZZFMC = "汇总支付";
+        public static string RSGZ_DYZJ = "DYZJ";
+        public static string RSGZ_DYZJMC = "待遇增加";
+        public static string RSGZ_GLJJ = "GLJJ";
+        public static string RSGZ_GLJJMC = "工龄津贴";
+        public static string RSGZ_JSFZ = "JSFZ";
+        public static string RSGZ_JSFZMC = "技术辅助";
+        public static string RSGZ_ZFBF = "ZFBF";
+        public static string RSGZ_ZFBFMC = "住房补贴";
+        public static string RSGZ_ZFBUF = "ZFBUF";
+        public static string RSGZ_ZFBUFMC = "住房补发";
+
+        // 卡片、管理状态：编码及名称
+        public static string RSGZ_KFZ = "KFZ";
+        public static string RSGZ_KFZMC = "可发证";
+        public static string RSGZ_KYG = "KYG";
+        public static string RSGZ_KYGMC = "可用";
+        public static string RSGZ_GXF = "GXF";
+        public static string RSGZ_GXFMC = "管需发";
+        public static string RSGZ_WY = "WY";
+        public static string RSGZ_WYMC = "无用";
+
+        // 签字、审核状态：编码及名称（同一名称在不同流程下可对应不同编码）
+        public static string RSGZ_YZ = "YZ";
+        public static string RSGZ_WSQZ = "WSQZ";
+        public static string RSGZ_YZMC = "已阅";
+        public static string RSGZ_BTG = "BTG";
+        public static string RSGZ_TH = "TH";
+        public static string RSGZ_BTGMC = "不通过";
+        public static string RSGZ_YQZ = "YQZ";
+        public static string RSGZ_FJZ = "FJZ";
+        public static string RSGZ_YQZMC = "已签字";
+        public static string RSGZ_JJSHF = "JJSHF";
+        public static string RSGZ_YRSJLJSHF = "YRSJLJSHF";
+        public static string RSGZ_JJSHFMC = "经济审核发";
+        public static string RSGZ_YRSJLJSHFMC = "已人事经理审核发";
+        public static string RSGZ_YBTG = "YBTG";
+        public static string RSGZ_YBTGMC = "已不通过";
+        public static string RSGZ_BCZCJSHF = "BCZCJSHF";
+        public static string RSGZ_BCZCJSHFMC = "保存审核核发";
+        public static string RSGZ_YBCZCJSHF = "YBCZCJSHF";
+        public static string RSGZ_SHHFJZX = "SHHFJZX";
+        public static string RSGZ_YBCZCJSHFMC = "已保存审核核发";
+        public static string RSGZ_YCYCY1SHF = "YCYCY1SHF";
+        public static string RSGZ_YCYCY1SHFMC = "已财政监察员一审核发";
+        public static string RSGZ_YCYCY2SHF = "YCYCY2SHF";
+        public static string RSGZ_YCYCY2SHFMC = "已财政监察员二审核发";
+
+        /// <summary>
         /// 湖南的电话
         /// </summary>
         public const string Phone_HN = "13800000001/13800000002";

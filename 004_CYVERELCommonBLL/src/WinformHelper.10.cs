@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 using System.Windows.Forms;
-using DSST.CEL;
+using NPOI;
 using System.Data;
 using System.IO;
 
@@ -9,7 +9,6 @@ using System.ServiceModel;
 using System.Management ;
 using System.Web.Services.Protocols;
 using CYVEREL.CommonBLL.FileTransfer;
-using DSST.CEL.Csv;
 using System.Web;
 using System.Reflection;
 using System.Data.SqlClient;
@@ -17,15 +16,11 @@ using System.Diagnostics;
 using System.Drawing;
 using LorneTec;
 using GalneLio;
-using DS.ZipNet;
 using AxAnyPDFActiveXLib;
-using CYVEREL.Model.Authorization;
 using System.Security.Cryptography;
 using System.Runtime.Serialization.Formatters.Binary;
 using CYVEREL.Model;
-using GalneLio.Common.Network;
 using System.Windows;
-using CYVEREL.CommonBLL.FileTransfer.JsonModel;
 
 namespace CYVEREL.CommonBLL
 {

@@ -10,6 +10,8 @@ using LorneTec.Forms;
 
 namespace CYVEREL.CommonBLL
 {
+    using CYVEREL = CYVEREL.CommonBLL.YPColumns;
+
     public partial class WinformHelper
     {
         #region 删除选定行
@@ -526,13 +528,13 @@ namespace CYVEREL.CommonBLL
                         string val_str2 = string.Empty;
                         if (cols[i].ToUpper() == "TAAC002")
                         {
-                            val_str = DEncrypt.DecryptName(val.ToString()); //姓名
-                            val_str2 = DEncrypt.DecryptName(val2.ToString()); //姓名
+                            val_str = GalneLio.DEncrypt.DecryptName(val.ToString()); //姓名
+                            val_str2 = GalneLio.DEncrypt.DecryptName(val2.ToString()); //姓名
                         }
                         else if (cols[i].ToUpper() == "TAAC031")
                         {
-                            val_str = DEncrypt.DecoderSFZH(val.ToString()); //证件号
-                            val_str2 = DEncrypt.DecoderSFZH(val2.ToString()); //证件号
+                            val_str = GalneLio.DEncrypt.DecoderSFZH(val.ToString()); //证件号
+                            val_str2 = GalneLio.DEncrypt.DecoderSFZH(val2.ToString()); //证件号
                         }
                         else
                         {
@@ -589,13 +591,13 @@ namespace CYVEREL.CommonBLL
                         string val_str2 = string.Empty;
                         if (cols[i].ToUpper() == "TAAC002")
                         {
-                            val_str = DEncrypt.DecryptName(val.ToString()); //姓名
-                            val_str2 = DEncrypt.DecryptName(val2.ToString()); //姓名
+                            val_str = GalneLio.DEncrypt.DecryptName(val.ToString()); //姓名
+                            val_str2 = GalneLio.DEncrypt.DecryptName(val2.ToString()); //姓名
                         }
                         else if (cols[i].ToUpper() == "TAAC031")
                         {
-                            val_str = DEncrypt.DecoderSFZH(val.ToString()); //证件号
-                            val_str2 = DEncrypt.DecoderSFZH(val2.ToString()); //证件号
+                            val_str = GalneLio.DEncrypt.DecoderSFZH(val.ToString()); //证件号
+                            val_str2 = GalneLio.DEncrypt.DecoderSFZH(val2.ToString()); //证件号
                         }
                         else
                         {

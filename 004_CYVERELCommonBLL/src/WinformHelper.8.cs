@@ -1,5 +1,5 @@
 using GalneLio;
-using DSST.CEL;
+using NPOI;
 using LorneTec;
 using LorneTec.Forms;
 using System;

@@ -6,7 +6,7 @@ using System.IO;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using System.Linq;
-using DSST.CEL;
+using NPOI;
 using CYVEREL.Model;
 using GalneLio;
 using LorneTec;
@@ -20,6 +20,7 @@ namespace CYVEREL.CommonBLL
         #region 配置
         public static List<string[]> List_Tab_Col = new System.Collections.Generic.List<string[]>();
         public static String LKey = KeyClass.LicenceCertKEY.Key; //软件KEY
+        public static List<string> GMLXList = new List<string> { StaticVariable.GMLX_JD }; //警审一体的功能类型
         public static string JGXSL;
         public static string CZXSL;
         public static string SYQGXSL;
@@ -86,7 +87,7 @@ namespace CYVEREL.CommonBLL
             }
             if (!str.Contains(L3hoFlcqP6(89324)))
             {
-                str = DEncrypt.EncryptName(str);
+                str = GalneLio.DEncrypt.EncryptName(str);
             }
             return str;
         }

@@ -20,7 +20,6 @@ namespace CYVEREL.CommonBLL
 
     using CYVEREL.CommonBLL;
     using CYVEREL.Model;
-    using CYVEREL.CommonBLL.ControlExt;
 
     public class ZCZUtil
     {
@@ -74,6 +73,12 @@ namespace CYVEREL.CommonBLL
         public static string gzjj_qz_connector = "0.01";
         public static string grda_sjys_sfxs = "0.01";
         public static string dzqz_splc_czjcy = "0.01";
+        /// <summary>
+        /// 角色编码：福州工程、县级干部、财政监察员（电子签章审批流程）
+        /// </summary>
+        public static string jssbm_fzgc = "";
+        public static string jssbm_xjgb = "";
+        public static string jssbm_czjcy = "";
         public static string jcjs_jiangcheng = "0.01";
         public static string jiangc_jlgxkh = "0.01";
         public static string gzjj_Time_period = "0.01";
@@ -179,7 +184,7 @@ namespace CYVEREL.CommonBLL
         public static string zztlga_plrydr_bmpx = "0.01";
         public static string dzqz_fuzhou_bblc = "0.01";
         public static string ercdj_edu_shuoshi = "0.01";
-        public static string wfljwjcsfwts = "0.01";
+        public static int wfljwjcsfwts = 0;
         public static string jjsycfdtxnl = "0.01";
         public static string menufont = "0.01";
         public static string gwjt_jtdnx_khmrhg = "0.01";

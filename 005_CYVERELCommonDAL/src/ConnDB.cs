@@ -12,6 +12,9 @@ namespace CYVEREL.CommonDAL
         Jt = 4,
         Ry = 1,
         Sb = 7,
-        ZdBz = 6
+        ZdBz = 6,
+        RSGZ = 8,
+        人社部库 = 9,
+        组织部库 = 10
     }
 }

@@ -105,6 +105,12 @@ namespace CYVEREL.CommonDAL
                 case ConnDB.Sb:
                     connString = CYVEREL.CommonBLL.WinformHelper.IsExistConnectionNet("DB_SB");
                     break;
+                case ConnDB.人社部库:
+                    connString = CYVEREL.CommonBLL.WinformHelper.IsExistConnectionNet("SC");
+                    break;
+                case ConnDB.组织部库:
+                    connString = CYVEREL.CommonBLL.WinformHelper.IsExistConnectionNet("DBSC");
+                    break;
                 default:
                     connString = CYVEREL.CommonBLL.WinformHelper.IsExistConnectionNet("ConnectionString");
                     break;

@@ -1,6 +1,5 @@
 using GalneLio;
 using CYVEREL.CommonBLL;
-using CYVEREL.CommonBLL.Entity;
 using CYVEREL.CommonBLL.DEncrypt;
 using System;
 using System.Configuration;

@@ -24,6 +24,14 @@ namespace LorneTec
 		/// <summary>
 		/// 默认（无定义）
 		/// </summary>
-		Default
+		Default,
+		/// <summary>
+		/// 获得焦点（五帧按钮图的第5帧）
+		/// </summary>
+		Focus = 5,
+		/// <summary>
+		/// 不可用（五帧按钮图的第4帧，同Disable）
+		/// </summary>
+		Unable = 4
 	}
 }

@@ -272,6 +272,21 @@ namespace LorneTec
 		}
 
 		/// <summary>
+		/// 绘制边框：重绘消息时，鼠标在控件上画有焦点边框，否则画无焦点边框
+		/// </summary>
+		/// <param name="m">消息</param>
+		/// <param name="c">控件</param>
+		internal static void DrawBorder(Message m, Control c)
+		{
+			// 0x000F is WM_PAINT and 0x0085 is WM_NCPAINT; other messages draw nothing.
+			if (m.Msg != 0x000F && m.Msg != 0x0085) return;
+			if (c.ClientRectangle.Contains(c.PointToClient(Control.MousePosition)))
+				DrawHotBorder(m, c);
+			else
+				DrawNormalBorder(m, c);
+		}
+
+		/// <summary>
 		/// 绘制无焦点
 		/// </summary>
 		/// <param name="m">消息</param>

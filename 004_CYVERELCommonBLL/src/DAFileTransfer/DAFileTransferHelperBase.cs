@@ -9,7 +9,6 @@ using System.IO;
 using System.Text;
 using System.Xml;
 using System.Data;
-using DS.ZipNet;
 using LorneTec;
 using CYVEREL.Model;
 
@@ -62,13 +61,13 @@ namespace CYVEREL.CommonBLL.DAFileTransfer
                 //检查网络是否正常
                 if (!WinformHelper.PingNetWLSB(WinformHelper.GetNetAddress(transferUrl)))
                 {
-                    Forms.ShowMessage.ShowMessageErr("网络连接不正常,请检查网络设置、服务器地址或者稍后再试！");
+                    LorneTec.Forms.ShowMessage.ShowMessageErr("网络连接不正常,请检查网络设置、服务器地址或者稍后再试！");
                     return false;
                 }
             }
             else
             {
-                Forms.ShowMessage.ShowMessageErr("网络已断开,没有可用的网络连接,请检查网络！");
+                LorneTec.Forms.ShowMessage.ShowMessageErr("网络已断开,没有可用的网络连接,请检查网络！");
                 return false;
             }
             // Both failure paths show the error to the user themselves and return false; res never

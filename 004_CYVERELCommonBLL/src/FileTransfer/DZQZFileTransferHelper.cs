@@ -2,7 +2,7 @@ using CYVEREL.CommonBLL.DAFileTransfer;
 using CYVEREL.CommonBLL.DEncrypt;
 using CYVEREL.CommonBLL.GZip;
 using CYVEREL.Model;
-using DSST.CEL;
+using NPOI;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

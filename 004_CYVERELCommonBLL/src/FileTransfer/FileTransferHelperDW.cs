@@ -1,24 +1,14 @@
 using System;
 using System.Text;
 using System.IO;
-using CYVEREL.CommonUtil;
 using System.ServiceModel;
-using CYVEREL.CommonBLL.FT_DeclarationServer;
-using CYVEREL.CommonBLL.FT_DownloadFileServer;
-using CYVEREL.CommonBLL.FT_DownloadFileNoLoginServer;
-using CYVEREL.CommonBLL.FileDownload;
-using CYVEREL.CommonBLL.FileDownload.JavaServiceSC;
-using CYVEREL.CommonBLL.JSZG;
 using System.Data;
 using Newtonsoft.Json;
 using System.Xml;
 using CYVEREL.CommonBLL.GZip;
-using System.CommExtend;
 using Newtonsoft.Json.Linq;
 using System.Web.Services.Protocols;
-using PDFEditLib.ResultPDF;
 using CYVEREL.CommonBLL.DEncrypt;
-using CYVEREL.CommonModel.ZTMLGZMODEL;
 using LorneTec.Forms;
 
 
@@ -74,7 +64,7 @@ namespace CYVEREL.CommonBLL.FileTransfer
                 jsonResult = JsonConvert.DeserializeObject<JsonResult>(result);
                 if (jsonResult != null)
                 {
-                    if (jsonResult.success == 1)
+                    if (jsonResult.success == "1")
                     {
                         cancontinue = true;
                     }
@@ -136,7 +126,7 @@ namespace CYVEREL.CommonBLL.FileTransfer
                     jsonResult = JsonConvert.DeserializeObject<JsonResult>(fileTemp.OtherInformation);
                     if (jsonResult != null)
                     {
-                        if (jsonResult.success != 1)
+                        if (jsonResult.success != "1")
                         {
                             fileTemp = null;
                         }
@@ -201,7 +191,7 @@ namespace CYVEREL.CommonBLL.FileTransfer
                     jsonResult = JsonConvert.DeserializeObject<JsonResult>(fileTemp.OtherInformation);
                     if (jsonResult != null)
                     {
-                        if (jsonResult.success != 1)
+                        if (jsonResult.success != "1")
                         {
                             fileTemp = null;
                         }
@@ -264,7 +254,7 @@ namespace CYVEREL.CommonBLL.FileTransfer
                     jsonResult = JsonConvert.DeserializeObject<JsonResult>(fileTemp.OtherInformation);
                     if (jsonResult != null)
                     {
-                        if (jsonResult.success != 1)
+                        if (jsonResult.success != "1")
                         {
                             fileTemp = null;
                         }
@@ -327,7 +317,7 @@ namespace CYVEREL.CommonBLL.FileTransfer
                 jsonResult = JsonConvert.DeserializeObject<JsonResult>(result);
                 if (jsonResult != null)
                 {
-                    if (jsonResult.success == 1)
+                    if (jsonResult.success == "1")
                     {
                         cancontinue = true;
                     }
@@ -395,7 +385,7 @@ namespace CYVEREL.CommonBLL.FileTransfer
                 jsonResult = JsonConvert.DeserializeObject<JsonResult>(result);
                 if (jsonResult != null)
                 {
-                    if (jsonResult.success == 1)
+                    if (jsonResult.success == "1")
                     {
                         cancontinue = true;
                     }
@@ -467,7 +457,7 @@ namespace CYVEREL.CommonBLL.FileTransfer
                     {
                         jsonResult.message = MAESHelper.DecryptString(jsonResult.message);
                     }  
-                    if (jsonResult.success == 1)
+                    if (jsonResult.success == "1")
                     {
                         jsonResult.message = GZipHelper.GZipDecompressString(jsonResult.message);
                         MemoryStream memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(jsonResult.message));
@@ -551,7 +541,7 @@ namespace CYVEREL.CommonBLL.FileTransfer
                         jsonResult.message = MAESHelper.DecryptString(jsonResult.message);
                     }
                     
-                    if (jsonResult.success == 1)
+                    if (jsonResult.success == "1")
                     {
                         jsonResult.message = GZipHelper.GZipDecompressString(jsonResult.message);
                         MemoryStream memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(jsonResult.message));
@@ -630,7 +620,7 @@ namespace CYVEREL.CommonBLL.FileTransfer
                         jsonResult.message = MAESHelper.DecryptString(jsonResult.message);
                     }
 
-                    if (jsonResult.success == 1)
+                    if (jsonResult.success == "1")
                     {
                         jsonResult.message = GZipHelper.GZipDecompressString(jsonResult.message);
                         MemoryStream memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(jsonResult.message));
@@ -708,7 +698,7 @@ namespace CYVEREL.CommonBLL.FileTransfer
                 jsonResult = JsonConvert.DeserializeObject<JsonResult>(result);
                 if (jsonResult != null)
                 {
-                    if (jsonResult.success == 1)
+                    if (jsonResult.success == "1")
                     {
                         cancontinue = true;
                     }
@@ -771,7 +761,7 @@ namespace CYVEREL.CommonBLL.FileTransfer
                 jsonResult = JsonConvert.DeserializeObject<JsonResult>(result);
                 if (jsonResult != null)
                 {
-                    if (jsonResult.success == 1)
+                    if (jsonResult.success == "1")
                     {
                         cancontinue = true;
                     }
@@ -887,7 +877,7 @@ namespace CYVEREL.CommonBLL.FileTransfer
                 jsonResult = JsonConvert.DeserializeObject<JsonResult>(result);
                 if (jsonResult != null)
                 {
-                    if (jsonResult.success == 1)
+                    if (jsonResult.success == "1")
                     {
                         cancontinue = true;
                     }
@@ -950,7 +940,7 @@ namespace CYVEREL.CommonBLL.FileTransfer
                     jsonResult = JsonConvert.DeserializeObject<JsonResult>(fileTemp.OtherInformation);
                     if (jsonResult != null)
                     {
-                        if (jsonResult.success != 1)
+                        if (jsonResult.success != "1")
                         {
                             fileTemp = null;
                         }

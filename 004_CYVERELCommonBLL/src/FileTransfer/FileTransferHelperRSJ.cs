@@ -3,12 +3,10 @@ using System.Data;
 using System.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using DS.PFControl;
-using DS.PFControl.General;
 using CYVEREL.CommonBLL.DEncrypt;
 using CYVEREL.CommonBLL.GZip;
 using System.Windows.Forms;
-using DSST.CEL;
+using NPOI;
 using CYVEREL.Model;
 
 

@@ -1,8 +1,8 @@
-using DSST.CEL.HPSF;
-using DSST.CEL.HSSF.UserModel;
-using DSST.CEL.POIFS.Properties;
-using DSST.CEL.SS.UserModel;
-using DSST.CEL.SS.Util;
+using NPOI.HPSF;
+using NPOI.HSSF.UserModel;
+using NPOI.POIFS.Properties;
+using NPOI.SS.UserModel;
+using NPOI.SS.Util;
 using System;
 using System.IO;
 using System.Linq;

@@ -8,7 +8,6 @@ using System;
 using System.Data;
 using Newtonsoft.Json;
 using System.Globalization;
-using CYVEREL.GJXX;
 
 
 namespace System
@@ -145,7 +144,7 @@ namespace System
         public static string ToString(this DateTime time, DateTimeFormat format)
         {
             string Format = "yyyyMMddHHmmssfff";
-            // Only these two members change the pattern; any other DateTimeFormat value gives the
+            // Only these members change the pattern; any other DateTimeFormat value gives the
             // 17-digit form with milliseconds.
             switch (format)
             {
@@ -154,6 +153,9 @@ namespace System
                     break;
                 case DateTimeFormat.yyyyMMdd:
                     Format = "yyyyMMdd";
+                    break;
+                case DateTimeFormat.FSD7YM:
+                    Format = "yyyyMM";
                     break;
             }
             return time.ToString(Format);

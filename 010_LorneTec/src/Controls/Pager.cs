@@ -255,7 +255,7 @@ namespace LorneTec.Controls
         private void GoPage(object sender, EventArgs e)
         {
             int temp = CurrentPageIndex;
-            if (temp <= TotalPage)
+            if (temp >= 1 && temp <= TotalPage)
             {
                 CurrentPageIndex = temp;
                 BindDataList();

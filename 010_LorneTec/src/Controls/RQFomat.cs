@@ -6,6 +6,7 @@ namespace LorneTec.Controls {
 	public enum RQFomat {
 		年 = 0,
 		年月,
-		年月日
+		年月日,
+		Year = 年
 	}
 }

@@ -155,7 +155,7 @@ namespace LorneTec.Controls
                             if (s == "2")
                                 s = s + "0";
                             else
-                                s = s + "1";
+                                s = s + "9";
                             b.Handled = true;
                             break;
                         case 2:
@@ -169,7 +169,7 @@ namespace LorneTec.Controls
                             }
                             s = s + "-";
                             if (b.KeyChar > '1')
-                                s = s + "1";
+                                s = s + "0";
                             break;
                         case 5:
                             if (s.Contains("-"))
@@ -184,7 +184,7 @@ namespace LorneTec.Controls
                                     }
                                 }
                                 if (b.KeyChar > '1')//月份
-                                    s = s + "1";//月份
+                                    s = s + "0";//月份
                             }
                             else
                             {
@@ -206,7 +206,7 @@ namespace LorneTec.Controls
 
                                         if (b.KeyChar > '2' && sm == "1")//月份
                                             b.Handled = true;
-                                        else if (b.KeyChar == '0' && sm == "2")
+                                        else if (b.KeyChar == '0' && sm == "0")
                                         {
                                             s = s + "1";
                                             b.Handled = true;
@@ -228,15 +228,15 @@ namespace LorneTec.Controls
                             }
                             s = s + "-";
                             if (b.KeyChar > '3')
-                                s = s + "1";
+                                s = s + "0";
                             else if (b.KeyChar == '3' && s.Substring(5, 2) == "02")
-                                s = s + "1";
+                                s = s + "0";
                             break;
                         case 8:
                             if (b.KeyChar > '3')
-                                s = s + "1";
+                                s = s + "0";
                             else if (b.KeyChar == '3' && s.Substring(5, 2) == "02")
-                                s = s + "1";
+                                s = s + "0";
                             break;
                         case 9:
                             string ym = s.Substring(5, 2);
@@ -248,7 +248,7 @@ namespace LorneTec.Controls
                                 {
                                     if (b.KeyChar != '0')
                                     {
-                                        s = s + "1";
+                                        s = s + "0";
                                         b.Handled = true;
                                     }
                                     break;
@@ -259,7 +259,7 @@ namespace LorneTec.Controls
                                     b.Handled = true;
                                 }
                             }
-                            else if (sd == "1" && b.KeyChar == '0')
+                            else if (sd == "0" && b.KeyChar == '0')
                             {
                                 s = s + "1";
                                 b.Handled = true;

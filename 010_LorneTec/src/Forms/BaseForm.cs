@@ -108,7 +108,7 @@ namespace LorneTec.Forms
          Description("设置窗体标题")]
         public string Maintitle
         {
-            get { return this.Text; }
+            get { return Titletext.Text; }
             set
             {
                 Titletext.Text = value;

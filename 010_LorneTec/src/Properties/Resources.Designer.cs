@@ -38,6 +38,14 @@ namespace LorneTec.Properties
             }
         }
 
+        internal static global::System.Drawing.Icon SKIconBox
+        {
+            get
+            {
+                return ((global::System.Drawing.Icon)(ResourceManager.GetObject("SKIconBox", resourceCulture)));
+            }
+        }
+
         internal static global::System.Drawing.Bitmap GetBitmap()
         {
             return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject(global::StringResources.aautnLcbBu(3544), resourceCulture)));
