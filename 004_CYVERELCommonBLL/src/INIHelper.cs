@@ -84,9 +84,9 @@ namespace CYVEREL.CommonBLL
         /// <returns></returns>
         public static int GetAllKeyValues(string section, out string[] keys, out string[] values, string path)
         {
-            // 65535 bytes gives 32767 two-byte characters after the integer division below, which
-            // is the size passed to the API.
-            byte[] bytes = new byte[65535];     //最大容量应该为32767
+            // 65534 bytes hold 32767 two-byte characters, the size passed to the API; an even
+            // length leaves no odd byte to decode into a stray character.
+            byte[] bytes = new byte[65534];     //最大容量应该为32767
             GetPrivateProfileSection(section, bytes, bytes.Length / sizeof(char), path);              //返回0表示错误，非0表示正确取值
             // The whole buffer is decoded, including unused zero bytes, so the split yields many
             // empty strings that the loop drops.

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Data.SqlClient;
 using CYVEREL.IDAL;
-using CYVEREL.DBUtility;//Please add references
 namespace CYVEREL.DAL
 {
 	/// <summary>

@@ -214,7 +214,7 @@ namespace CYVEREL.DAL
 			// This is the only SET entry without a trailing comma. Appending a column after it
 			// means adding a comma here first, or the statement will not parse.
 			strSql.Append("GZGXSZDWBM=@GZGXSZDWBM");
-			strSql.Append(" where  ");
+			strSql.Append(" where SSQY=@SSQY and RYBM=@RYBM ");
 			// Array position matters only to the index assignments that follow, since SqlClient
 			// binds the statement by the names given here. For fixed-length types such as Int,
 			// SmallInt and Decimal, SqlClient ignores the size argument. For VarChar and NVarChar
@@ -360,28 +360,12 @@ namespace CYVEREL.DAL
 					new SqlParameter("@GZ3", SqlDbType.NVarChar,20),
 					new SqlParameter("@JXGZ", SqlDbType.NVarChar,20),
 					new SqlParameter("@SSQY", SqlDbType.NVarChar,50),
-					new SqlParameter("@YFX1", SqlDbType.Decimal,9),
-					new SqlParameter("@YFX2", SqlDbType.Decimal,9),
-					new SqlParameter("@YFX3", SqlDbType.Decimal,9),
-					new SqlParameter("@YFX4", SqlDbType.Decimal,9),
-					new SqlParameter("@YFX5", SqlDbType.Decimal,9),
-					new SqlParameter("@SKSR", SqlDbType.Decimal,9),
-					new SqlParameter("@QTX1", SqlDbType.Decimal,9),
-					new SqlParameter("@QTX2", SqlDbType.Decimal,9),
-					new SqlParameter("@QTX3", SqlDbType.Decimal,9),
-					new SqlParameter("@QTX4", SqlDbType.Decimal,9),
-					new SqlParameter("@QTX5", SqlDbType.Decimal,9),
-					new SqlParameter("@QTX6", SqlDbType.Decimal,9),
-					new SqlParameter("@QTX7", SqlDbType.Decimal,9),
-					new SqlParameter("@QTX8", SqlDbType.Decimal,9),
-					new SqlParameter("@QTX9", SqlDbType.Decimal,9),
 					new SqlParameter("@RYBM", SqlDbType.VarChar,10),
-					new SqlParameter("@SBCODE", SqlDbType.VarChar,16),
 					new SqlParameter("@DQSYGWRZNX", SqlDbType.SmallInt,2),
 					new SqlParameter("@RYZT", SqlDbType.VarChar,2),
-					new SqlParameter("@ZFZJ", SqlDbType.VarChar,6),
-					new SqlParameter("@ZZZH", SqlDbType.NVarChar,100),
-					new SqlParameter("@DQSYGWRZNY", SqlDbType.VarChar,10)};
+					new SqlParameter("@DQSYGWRZNY", SqlDbType.VarChar,10),
+					new SqlParameter("@GZGXSZDWMC", SqlDbType.NVarChar,100),
+					new SqlParameter("@GZGXSZDWBM", SqlDbType.VarChar,10)};
 			// Each Value is set by array index, so parameters[i] must be the same parameter the
 			// model property belongs to. Inserting a declaration in the middle of the array shifts
 			// every later index by one. A null model throws NullReferenceException here, before

@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 using CYVEREL.IDAL;
 using CYVEREL.CommonDAL;
 using CYVEREL.Model;
+using CYVEREL.CommonBLL;
 using System.Collections.Generic;
 namespace CYVEREL.DAL
 {
@@ -153,8 +154,6 @@ namespace CYVEREL.DAL
 					new SqlParameter("@BY21",SqlDbType.NVarChar,100),			
 					new SqlParameter("@BY22",SqlDbType.NVarChar,100),			
 					new SqlParameter("@BY23",SqlDbType.Int,4),			
-					new SqlParameter("@XXPX",SqlDbType.Int,4),			
-					new SqlParameter("@SSQY",SqlDbType.Int,4),			
 					new SqlParameter("@JRDWLX",SqlDbType.VarChar,2),			
 					new SqlParameter("@RYID",SqlDbType.Int,4),			
 					new SqlParameter("@GRBH",SqlDbType.VarChar,6),			
@@ -501,8 +500,6 @@ namespace CYVEREL.DAL
 					new SqlParameter("@BY21",SqlDbType.NVarChar,100),			
 					new SqlParameter("@BY22",SqlDbType.NVarChar,100),			
 					new SqlParameter("@BY23",SqlDbType.Int,4),			
-					new SqlParameter("@XXPX",SqlDbType.Int,4),			
-					new SqlParameter("@SSQY",SqlDbType.Int,4),			
 					new SqlParameter("@RYBM", SqlDbType.VarChar,16),			
 					new SqlParameter("@DWBM", SqlDbType.VarChar,10),			
 					new SqlParameter("@JRDWLX",SqlDbType.VarChar,2),			

@@ -2,8 +2,8 @@
  * Overwrites one row of the GZ_RY_LSXX table from a model object with a single parameterised
  * UPDATE. The one method builds the SQL text column by column and builds a matching array of typed
  * parameters. It copies each model property into the parameter at the same position, then passes
- * the text and the array to DbHelper.ExecuteSql. The class holds no fields, so calls share no
- * state and can run in any order. Every call rewrites all 147 columns at once rather than only the
+ * the text and the array to DbHelper.ExecuteSql. The method keeps no state between calls, so
+ * calls can run in any order. Every call rewrites all 147 columns at once rather than only the
  * ones that differ, and the affected-row count becomes the boolean result.
  */
 using System;
@@ -19,14 +19,14 @@ namespace CYVEREL.DAL
     /// 数据访问类:
     /// 历史人员信息(GZ_RY_LSXX)
     /// </summary>
-    public class GZ_RY_LSXX : IGZ_RY_LSXX
+    public partial class GZ_RY_LSXX : IGZ_RY_LSXX
     {
         /// <summary>
         /// Every column is taken from model, so a property the caller left at its default replaces
         /// whatever the row held. To change a single field, the caller must first load the whole
-        /// record and then pass it back. The target row is chosen by the TJYF and RYXH values of
-        /// the same model, and those two columns are also set to those same values. So this method
-        /// never gives a row a different TJYF or RYXH. It returns true when at least one row was
+        /// record and then pass it back. The target row is chosen by the SSQY, RYBM and TJYF values
+        /// of the same model, and those columns are also set to those same values. So this method
+        /// never gives a row a different SSQY, RYBM or TJYF. It returns true when at least one row was
         /// affected.
         /// </summary>
         public bool Update(CYVEREL.Model.GZ_RY_LSXX model)
@@ -38,9 +38,9 @@ namespace CYVEREL.DAL
             // items needs its own trailing comma, and a column appended after GZGXSZDWBM needs a
             // comma added to that line.
             strSql.Append("UPDATE [GZ_RY_LSXX] SET ");
-            // TJYF and RYXH are set to the same parameters the WHERE clause matches on, so for the
-            // matched row these two assignments write back the values it already has. This keeps
-            // the SET list in the same order as the parameter array, one entry each.
+            // TJYF is set to the same parameter the WHERE clause matches on, so for the matched row
+            // it writes back the value it already has. This keeps the SET list in the same order as
+            // the parameter array, one entry each.
             strSql.Append("TJYF=@TJYF,");
             strSql.Append("RYXH=@RYXH,");
             strSql.Append("DWBM=@DWBM,");
@@ -207,11 +207,10 @@ namespace CYVEREL.DAL
             // The last SET item has no trailing comma. A comma here would make the text end in ',
             // WHERE', and the server would reject the whole statement.
             strSql.Append("GZGXSZDWBM=@GZGXSZDWBM");
-            // The leading space keeps WHERE from running into the last SET item. The same @TJYF
-            // and @RYXH parameters serve both the SET and the WHERE parts, so each key value is
-            // sent once. If several rows share both key values, every one of them receives the
-            // same new values.
-            strSql.Append(" WHERE TJYF=@TJYF  AND RYXH=@RYXH " );
+            // The leading space keeps WHERE from running into the last SET item. The same @SSQY,
+            // @RYBM and @TJYF parameters serve both the SET and the WHERE parts, so each key value
+            // is sent once, as in Exists, GetModel and Delete.
+            strSql.Append(" WHERE SSQY=@SSQY AND RYBM=@RYBM AND TJYF=@TJYF " );
             // Parameters are matched to the SQL by name, but the values below are filled in by
             // position. The order of this array and of the assignments after it must therefore
             // stay identical, and inserting an entry shifts every later index. For text types, the
@@ -371,8 +370,8 @@ namespace CYVEREL.DAL
             // @TJYF, 1 is @RYXH and 2 is @DWBM, continuing up to 146 for @GZGXSZDWBM: 147
             // parameters in all, one per SET column.
             parameters[0].Value = model.TJYF;
-            // The key values assigned here drive the WHERE clause as well as the SET clause. They
-            // must therefore be the stored values of the row meant to change, not new ones.
+            // TJYF, with SSQY and RYBM below, drives the WHERE clause as well as the SET clause.
+            // They must therefore be the stored values of the row meant to change, not new ones.
             parameters[1].Value = model.RYXH;
             parameters[2].Value = model.DWBM;
             parameters[3].Value = model.RYGL;
@@ -540,8 +539,8 @@ namespace CYVEREL.DAL
             // has no try block, so any exception from ExecuteSql, such as a failed value
             // conversion, passes straight to the caller rather than becoming false.
             int rows=DbHelper.ExecuteSql(strSql.ToString(),parameters);
-            // A count of zero means no row has this TJYF and RYXH pair. Any positive count,
-            // including one above 1 when the key pair repeats, gives true. The caller therefore
+            // A count of zero means no row has this SSQY, RYBM and TJYF. Any positive count,
+            // including one above 1 when the key repeats, gives true. The caller therefore
             // cannot tell a single-row update from a multi-row one.
             if (rows > 0)
             {

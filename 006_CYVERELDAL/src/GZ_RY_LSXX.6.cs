@@ -25,6 +25,7 @@ namespace CYVEREL.DAL {
 			if(strWhere.Trim()!="") {
 				strSql.Append(" where "+strWhere);
 			}
+			strSql.Append(" group by LSLB");
 			return DbHelper.Query(strSql.ToString());
 		}
 

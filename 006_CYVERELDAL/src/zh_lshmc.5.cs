@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using CYVEREL.IDAL;
-using CYVEREL.DBUtility;
 using CYVEREL.Model;
 using CYVEREL.Common;
 namespace CYVEREL.DAL

@@ -1,4 +1,5 @@
 using CYVEREL.IDAL;
+using CYVEREL.CommonDAL;
 using System.Configuration;
 using System.Reflection;
 

@@ -113,7 +113,11 @@ namespace CYVEREL.IUpdate
                     }
                 }
                 // This is reached only once RSGZPath names a folder that contains the main
-                // executable.
+                // executable; the argument path has not listed it in PathNames yet.
+                if (UpdateHelper.PathNames.Count == 0)
+                {
+                    UpdateHelper.PathNames.Add(UpdateHelper.RSGZPath);
+                }
                 Application.Run(new UpdateForm());
             }
             catch (Exception ex)
@@ -145,9 +149,9 @@ namespace CYVEREL.IUpdate
                 ntkeys.Add("SOFTWARE\\Wow6432Node\\dsst\\DRAVOMEX\\");//64位
                 foreach (string ntkey in ntkeys)
                 {
-                    // The key is opened with write access; any exception here or later in the
-                    // method goes to the catch and yields false.
-                    RegistryKey _Key = LM.OpenSubKey(ntkey, true);//not found ,return null
+                    // The key is opened for reading; any exception here or later in the method
+                    // goes to the catch and yields false.
+                    RegistryKey _Key = LM.OpenSubKey(ntkey);//not found ,return null
                     if (_Key != null)
                     {
                         if (_Key.GetValue("AppPath") != null)

@@ -17,6 +17,8 @@ using System.Diagnostics;
 using System.Security.AccessControl;
 using CYVEREL.IUpdate.sqlserver20;
 using GalneLio;
+using CYVEREL.CommonBLL;
+using CYVEREL.Model;
 using System.Security.Principal;
 namespace CYVEREL.IUpdate {
     public partial class UpdateForm : Form {
@@ -63,7 +65,7 @@ namespace CYVEREL.IUpdate {
                 cwjson += ",\"CWSJ\":\"" + DateTime.Now.ToString("yyyyMMddHHmmss") + "\"";
                 cwjson += ",\"CWNR\":\"" + ex.Message + "\"}";
                 string data = "cwlb=" + cwjson;
-                string result = hu.AddData(data, "cwrz.aspx");
+                string result = HttpRequestUtil.AddData(data, "cwrz.aspx");
                 log.WriteLog("错误位置：加载完成。  \r\n错误信息：" + result);
 
                 MessageBox.Show("升级失败，失败原因；" + ex.Message);
@@ -115,11 +117,10 @@ namespace CYVEREL.IUpdate {
                                                 MessageBox.Show("数据库更新失败。");
                                                 return;
                                             }
-                                            UpdateHelper.sqlVersion = sqllocals[i].Version;
+                                            UpdateHelper.sqlVersion = sqllocals[i].Time;
                                         }
                                     }
 
-                                    UpdateHelper.UpdateSJKBBSJ(UpdateHelper.sqlVersion);
                                     if (SFGXRJBBB == "1") {
                                         log.WriteLog("记录位置：升级数据库完成更新数据库版本之前。");
                                         UpdateHelper.UpdateSJKBBSJ(UpdateHelper.sqlVersion);
@@ -129,6 +130,7 @@ namespace CYVEREL.IUpdate {
                                 } else {
                                     SetProcessBar(100);
                                     MessageBox.Show("升级包不完整：数据库更新文件缺失。");
+                                    return;
                                 }
                             }
                         }
@@ -407,7 +409,7 @@ namespace CYVEREL.IUpdate {
                     cwjson += ",\"CWSJ\":\"" + DateTime.Now.ToString("yyyyMMddHHmmss") + "\"";
                     cwjson += ",\"CWNR\":\"" + ex.Message + "\"}";
                     string data = "cwlb=" + cwjson;
-                    string result = hu.AddData(data, "cwrz.aspx");
+                    string result = HttpRequestUtil.AddData(data, "cwrz.aspx");
                     SetProcessBar(100);
                     log.WriteLog("错误位置：执行更新操作。  \r\n错误信息：" + data);
                     MessageBox.Show(data);
@@ -455,7 +457,7 @@ namespace CYVEREL.IUpdate {
                 cwjson += ",\"CWSJ\":\"" + DateTime.Now.ToString("yyyyMMddHHmmss") + "\"";
                 cwjson += ",\"CWNR\":\"" + e.Message + "\"}";
                 string data = "cwlb=" + cwjson;
-                string result = hu.AddData(data, "cwrz.aspx");
+                string result = HttpRequestUtil.AddData(data, "cwrz.aspx");
                 SetProcessBar(100);
                 log.WriteLog("错误位置：安装安证通签章控件操作。  \r\n错误信息：" + result);
                 MessageBox.Show("安装电子签章控件出现异常：" + e.Message);
@@ -540,7 +542,7 @@ namespace CYVEREL.IUpdate {
                 cwjson += ",\"CWSJ\":\"" + DateTime.Now.ToString("yyyyMMddHHmmss") + "\"";
                 cwjson += ",\"CWNR\":\"" + ex.Message + "\"}";
                 string data = "cwlb=" + cwjson;
-                string result = hu.AddData(data, "cwrz.aspx");
+                string result = HttpRequestUtil.AddData(data, "cwrz.aspx");
                 SetProcessBar(100);
                 log.WriteLog("错误位置：执行创建图标操作。  \r\n错误信息：" + result);
                 MessageBox.Show(result);
@@ -709,7 +711,7 @@ namespace CYVEREL.IUpdate {
                 cwjson += ",\"CWSJ\":\"" + DateTime.Now.ToString("yyyyMMddHHmmss") + "\"";
                 cwjson += ",\"CWNR\":\"" + ex.Message + "\"}";
                 string data = "cwlb=" + cwjson;
-                string result = hu.AddData(data, "cwrz.aspx");
+                string result = HttpRequestUtil.AddData(data, "cwrz.aspx");
                 SetProcessBar(100);
                 log.WriteLog("错误位置：执行创建图标操作。  \r\n错误信息：" + result);
                 MessageBox.Show(result);
@@ -926,6 +928,8 @@ namespace CYVEREL.IUpdate {
             }
         }
         private static void GetEveryOne(DirectoryInfo info) {
+            // Unix file systems hold no Windows ACLs (the runtime refuses them there): nothing to grant.
+            if (Environment.OSVersion.Platform == PlatformID.Unix) return;
             bool isModified = true;
             var fal = (InheritanceFlags.ObjectInherit |
             InheritanceFlags.ContainerInherit);
@@ -970,7 +974,7 @@ namespace CYVEREL.IUpdate {
                                 log.WriteLog("开始下载1111");
                                 StartDownload(UpdateHelper.loadPath);
                             } else {
-                                System.Diagnostics.Process.Start(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, UpdateHelper.RSGZName + ".exe"), "1");
+                                System.Diagnostics.Process.Start(System.IO.Path.Combine(UpdateHelper.RSGZPath, UpdateHelper.RSGZName + ".exe"), "1");
                                 Application.ExitThread();
                             }
                         }
@@ -1108,7 +1112,7 @@ namespace CYVEREL.IUpdate {
                                 UpdateHelper.bxsjsj = xmlfile.GetNodeValue("configuration/bxdate");
                                 #endregion
                                 #region 是否升级
-                                if (!string.IsNullOrEmpty(UpdateHelper.time)) {
+                                if (!string.IsNullOrEmpty(UpdateHelper.time) && gZ_CZ_RJBBKZModel != null) {
                                     if (string.Compare(gZ_CZ_RJBBKZModel.SJBSJ, UpdateHelper.time) < 0) {
 
                                     } else if (string.Compare(gZ_CZ_RJBBKZModel.SJBSJ, UpdateHelper.time) == 0) {

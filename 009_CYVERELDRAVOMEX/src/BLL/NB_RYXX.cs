@@ -157,7 +157,8 @@ namespace CYVEREL.DRAVOMEX.BLL
         public int HQBDR_DWXX(long bbtjlc_id, string tjnd, TJKJ_enum tjkj_enum)
         {
             string s = @"UPDATE NB_TJ_BBTJLCXX SET ZZRJZCQH=(SELECT ZZRJZCQH from NB_TJ_BBTJLCXX WHERE  NB_BBTJLCXX_ID={2}), ZZRJZCDW=(SELECT ZZRJZCDW from NB_TJ_BBTJLCXX WHERE  NB_BBTJLCXX_ID={2}), LCJD=2,DWSL={3},ZZRJZCQH_DM=(SELECT ZZRJZCQH_DM from NB_TJ_BBTJLCXX WHERE  NB_BBTJLCXX_ID={2}),ZZRJZCDM=(SELECT ZZRJZCDM from NB_TJ_BBTJLCXX WHERE  NB_BBTJLCXX_ID={2}),TJRQ=getdate(),TJSJ=getdate() WHERE  NB_BBTJLCXX_ID={2};";
-            s = string.Format(s, tjnd, (int)tjkj_enum, bbtjlc_id);
+            s = string.Format("INSERT INTO NB_TJ_BBTJLCXX(NB_BBTJLCXX_ID,ZZRJZCQH,ZZRJZCDW) SELECT ID,ZZRJZCQH,ZZRJZCDW FROM NB_BBTJLCXX WHERE ID={0} AND NOT EXISTS(SELECT 1 FROM NB_TJ_BBTJLCXX WHERE NB_BBTJLCXX_ID={0});", bbtjlc_id)
+                + string.Format(s, tjnd, (int)tjkj_enum, bbtjlc_id, BusinessCore.BBSC_DWBMS.Length);
             int i = DbHelper.ExecuteSql(s);
             return i;
         }

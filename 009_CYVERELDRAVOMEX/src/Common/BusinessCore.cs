@@ -6,7 +6,6 @@ using System.Web;
 using System.Windows.Forms;
 using LorneTec.Controls;
 using System.Security.Cryptography;
-using CYVEREL.DRAVOMEX.Model.ViewModel;
 using CYVEREL.DRAVOMEX.Model;
 using Newtonsoft.Json.Linq;
 using CYVEREL.BLL;
@@ -82,6 +81,14 @@ namespace CYVEREL.DRAVOMEX.Common
             model.LCJD = 2;
             model.ZZLCJD = 2;
             new CYVEREL.DRAVOMEX.BLL.NB_BBTJLCXX().Update(model);
+        }
+
+        /// <summary>
+        /// 加载统计年度、统计口径的流程信息
+        /// </summary>
+        public static void RelaodLCXX(string TJND, TJKJ_enum tjkj_enum)
+        {
+            CurLCXX = new CYVEREL.DRAVOMEX.BLL.NB_BBTJLCXX().GetModel(TJND, (int)tjkj_enum);
         }
 
         /// <summary>
@@ -361,7 +368,6 @@ namespace CYVEREL.DRAVOMEX.Common
                         list2.ForEach(m =>
                             {
                                 m.SFCYTJ = m.BY10 == "是" || m.BY16 == "是";
-                                m.WCYTJYY = m.WCYTJYY.Substring(1);
                             });
                     }
                 }
@@ -379,7 +385,7 @@ namespace CYVEREL.DRAVOMEX.Common
             Result.ForEach(m =>
             {
                 m.SFCYTJ = m.BY10 == "是" || m.BY16 == "是";
-                m.WCYTJYY = m.WCYTJYY.Substring(1);
+                m.WCYTJYY = m.WCYTJYY.TrimStart(',');
             });
             Result = Result.Where(m => !m.SFCYTJ).ToList();
             return Result;

@@ -1,8 +1,9 @@
-using DSST.CEL.HPSF;
-using DSST.CEL.HSSF.UserModel;
-using DSST.CEL.HSSF.Util;
-using DSST.CEL.SS.UserModel;
-using DSST.CEL.SS.Util;
+using NPOI.HPSF;
+using NPOI.HSSF.UserModel;
+using NPOI.HSSF.Util;
+using NPOI.SS.UserModel;
+using NPOI.SS.Util;
+using HorizontalAlignment = NPOI.SS.UserModel.HorizontalAlignment;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -288,7 +289,7 @@ namespace CYVEREL.DRAVOMEX.Common
                 // Excel工作簿需定义红字体的CellStyle
                 IFont redFontType = Workbook.CreateFont();
                 redFontType.FontHeightInPoints = 12;
-                redFontType.Color = HSSFColor.RED.index;
+                redFontType.Color = HSSFColor.Red.Index;
 
                 ICellStyle redCellStyle = Workbook.CreateCellStyle();
 

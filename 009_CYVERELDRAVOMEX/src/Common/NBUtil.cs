@@ -5,6 +5,7 @@ using CYVEREL.DRAVOMEX.Config;
 using CYVEREL.DRAVOMEX.Control;
 using CYVEREL.DRAVOMEX.DAL;
 using CYVEREL.DRAVOMEX.Model;
+using NB_DWXX = CYVEREL.DRAVOMEX.DAL.NB_DWXX;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -707,16 +708,13 @@ select '098',0,0,0
             if (string.IsNullOrEmpty(TJND)) return null;
             string sql = sql24_28_1 + sql24_28_3;
             string sql2 = sql.Replace("@TJND@", TJND)
-                               .Replace("@DQQH@", DQQH)
+                               .Replace("@SSQY@", DQQH)
                                .Replace("@TJKJ@", BusinessCore.CurLCXX.TJKJ.ToString())
                                .Replace("@RYZT@", " and (q.RYZT in('01','02') or (q.RYZT!='01' and q.RYZT!='02' and q.JSSJ='" + TJND + "12'))");
             sql2 = sql2.Replace("@RY_Filter@", string.Format(RY_Filter.Replace("@TJND@", "@TJND@"), "", TJND));
             if (!BusinessCore.DecimalPlaces2_NPJRS)
                 sql2 = sql2.Replace("cast(isnull(sum(cast(by2 as int)),0)/12.0 as decimal(20, 2))", "cast(isnull(sum(cast(by2 as int)),0)/12.0 as int)");
-            sql2 = string.Format(sql2, isVIP ? "" : "and d.DSFDD='1'"
-                        , isVIP ? "" : "and gz.DSFDD='1'"
-                        , isVIP ? "" : "and rs.DSFDD='1'"
-                        , isVIP ? "" : "and isnull(ry.DSFDD, '1') ='1'");
+            sql2 = string.Format(sql2, "JT90", "JT94", "JT71", "JT97");
             string dwWhere = "";
             dwWhere = dwWhere + "and b.DWBM='" + (DWBM ?? "").Replace("'", "''") + "'";
             if (!string.IsNullOrWhiteSpace(lscc))
@@ -731,16 +729,13 @@ select '098',0,0,0
             if (string.IsNullOrEmpty(TJND)) return null;
             string sql = sql24_28_1 + sql24_28_3;
             string sql2 = sql.Replace("@TJND@", TJND)
-                               .Replace("@DQQH@", DQQH)
+                               .Replace("@SSQY@", DQQH)
                                .Replace("@TJKJ@", BusinessCore.CurLCXX.TJKJ.ToString())
                                .Replace("@RYZT@", " and (q.RYZT in('01','02') or (q.RYZT!='01' and q.RYZT!='02' and q.JSSJ='" + TJND + "12'))");
             sql2 = sql2.Replace("@RY_Filter@", string.Format(RY_Filter.Replace("@TJND@", "@TJND@"), "", TJND));
             if (!BusinessCore.DecimalPlaces2_NPJRS)
                 sql2 = sql2.Replace("cast(isnull(sum(cast(by2 as int)),0)/12.0 as decimal(20, 2))", "cast(isnull(sum(cast(by2 as int)),0)/12.0 as int)");
-            sql2 = string.Format(sql2, isVIP ? "" : "and d.DSFDD='1'"
-                        , isVIP ? "" : "and gz.DSFDD='1'"
-                        , isVIP ? "" : "and rs.DSFDD='1'"
-                        , isVIP ? "" : "and isnull(ry.DSFDD, '1') ='1'");
+            sql2 = string.Format(sql2, "JT90", "JT94", "JT71", "JT97");
             string dwWhere = "";
             dwWhere = dwWhere + "and b.DWBM='" + (DWBM ?? "").Replace("'", "''") + "'";
             if (!string.IsNullOrWhiteSpace(bfhy)) { dwWhere += " and b.DWXXSSHY!='" + bfhy.Replace("'", "''") + "'"; }
@@ -919,7 +914,7 @@ select '098',0,0,0
         {
             NB_DWXX dwxx = new NB_DWXX();
 
-            DataTable dt = dwxx.TBJTX(Common.GlobalsNB.RegInfo.Year, Common.GlobalsNB.RegInfo.JGXX.ToString(), ssqy).Tables[0];
+            DataTable dt = dwxx.TBJTX(Common.RegInfo.Year, Common.RegInfo.JGXX.ToString(), ssqy).Tables[0];
             //基本工资计算公式
             jbgzjsgs = "岗位工资+薪级工资";
             //国家统一的津贴

@@ -98,5 +98,13 @@ namespace CYVEREL.DRAVOMEX.Model
 			set{ _by8=value;}
 			get{return _by8;}
 		}
+		/// <summary>
+		/// 生成人员（SCRY_Form）中与 NGSC 比较的下限
+		/// </summary>
+		public int CYJSXZ { get; set; }
+		/// <summary>
+		/// 生成人员（SCRY_Form）中与 NGSC 比较的界限
+		/// </summary>
+		public int LCQTSQX { get; set; }
 	}
 }

@@ -1359,6 +1359,23 @@ namespace CYVEREL.DRAVOMEX.Model {
             set { _fdjssj = value; }
             get { return _fdjssj; }
         }
+        /// <summary>
+        /// 生成人员时按条件判定的属性（SCRY_Form 读写，不入库）
+        /// </summary>
+        public string SFCY { get; set; } = "";
+        public string JMZS { get; set; } = "";
+        public string YHCJ { get; set; } = "";
+        public string BGQZT { get; set; } = "";
+        public int NGSC { get; set; }
+        public string GXMC { get; set; } = "";
+        public string JZFBZ { get; set; } = "";
+        public string XB { get; set; } = "";
+        public string XZQY { get; set; } = "";
+        public string DZXX { get; set; } = "";
+        public string HZXM { get; set; } = "";
+        public string HCZD { get; set; } = "";
+        public string JZZT { get; set; } = "";
+        public string SPZDM { get; set; } = "";
         #endregion Model
 
     }

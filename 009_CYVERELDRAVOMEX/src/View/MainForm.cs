@@ -543,6 +543,36 @@ namespace CYVEREL.DRAVOMEX.View
             return path;
         }
 
+        /// <summary>
+        /// 磁盘上布署目录 NPCSGZ5/ZCSGZ5 中旧系统的配置文件（pf 为盘符，空时为本程序所在的盘）
+        /// </summary>
+        private string ReadPathByRegFile(TJKJ_enum tjkj_enum, string pf)
+        {
+            if (!string.IsNullOrEmpty(pf) && !isPFSFCZ(pf))
+            {
+                return "";
+            }
+            string root = string.IsNullOrEmpty(pf) ? GetCurrentDriveName() : pf + @":\";
+            string path = tjkj_enum == TJKJ_enum.组织部 ? Path.Combine(root, "ZCSGZ5", "ZCS.exe.config") : Path.Combine(root, "NPCSGZ5", "NPCS.exe.config");
+            return File.Exists(path) ? path : "";
+        }
+
+        /// <summary>
+        /// 注册单位的区划（zzb: 组织部库，否则人社部库）
+        /// </summary>
+        private string GetQH(bool zzb)
+        {
+            using (SqlConnection connection = new SqlConnection(GetConnStr(zzb ? TJKJ_enum.组织部 : TJKJ_enum.人社部)))
+            {
+                using (SqlCommand cmd = new SqlCommand("select top 1 SSQY from GZ_DW_DWZC", connection))
+                {
+                    connection.Open();
+                    object qh = cmd.ExecuteScalar();
+                    return qh == null ? "" : qh.ToString();
+                }
+            }
+        }
+
         private string MockConnection(TJKJ_enum tjkj_enum)
         {
             string Connection = "";
@@ -786,7 +816,7 @@ namespace CYVEREL.DRAVOMEX.View
                 //判断数据库信息
                 NB_CZ_RJBBKZ SJ = new BLL.NB_CZ_RJBBKZ().GetModel(GetMaxValue("SJKBB", "NB_CZ_RJBBKZ", ""));
 
-                string result = HttpRequestUtil.AddData("syssjbb?ssqy=" + SSQY + "&cxmc=" + cxmc, "POST");
+                string result = HttpRequestUtil.AddData("POST", "syssjbb?ssqy=" + SSQY + "&cxmc=" + cxmc);
 
                 if (result.Length > 12 && result.Substring(12, 1) == ":")
                 {

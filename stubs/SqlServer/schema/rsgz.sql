@@ -4,6 +4,9 @@
 -- and takes the GZ_RY_LSXX columns less TJYF (its 006 INSERT); widths follow 006's parameters;
 -- keys follow the 001 interfaces. Extra columns used only by SQL: GZ_RY_JBXX XXPX/SSQY/SFZGY
 -- (GetRYList) and SBZT (009 LeftRYList), GZ_RY_LSXX LSLB (GetList), GZ_DW_DWZC BY1 (009 MainForm).
+-- Columns 009's income roster (YBSYDWGZRYSRMCB, DWSelect) filters on and reads: GZ_DW_DWXX DWLX/YBDWLXDM,
+-- GZ_RY_JBXX RYZTTZSJ/CSRQ/GSLDWBM/WGTS/WYWCGZNLS/WGQTSBNCJ, GZ_RY_DQXX DQGWDM/GW/ZWDYBM/DQGJGZSJ,
+-- GZ_RY_LSXX CXND/DSM/DPMDFV/JBGZSJFXS.
 -- The NB_* tables are created by 009 itself. Data comes from seed.sql, tests or the programs.
 CREATE TABLE GZ_DW_DWXX (
     SSQY nvarchar(10) NOT NULL, DWBM nvarchar(10) NOT NULL, DWMC nvarchar(100), GLFS nvarchar(100),
@@ -19,7 +22,8 @@ CREATE TABLE GZ_DW_DWXX (
     ZZBZXSPSJ nvarchar(100), ZGJZXSPSJ nvarchar(12), ZGJSPSJ nvarchar(12), ZGJSPBZ nvarchar(1),
     ZGJSPRY nvarchar(20), DWFL int, BY11 nvarchar(100), BY12 nvarchar(100), BY13 nvarchar(100),
     BY14 nvarchar(100), BY15 nvarchar(100), BY16 nvarchar(100), BY17 nvarchar(100), BY18 nvarchar(100),
-    BY19 nvarchar(100), BY20 nvarchar(100), PRIMARY KEY (SSQY, DWBM));
+    BY19 nvarchar(100), BY20 nvarchar(100), DWLX nvarchar(2), YBDWLXDM nvarchar(10),
+    PRIMARY KEY (SSQY, DWBM));
 CREATE TABLE GZ_DW_DWZC (
     DWBM nvarchar(10) NOT NULL, SSQY nvarchar(10) NOT NULL, DWMC nvarchar(100), SQLX nvarchar(100), SQRS int,
     XLH nvarchar(100), SFTQ nvarchar(100), SFZSB nvarchar(100), JJYF int, BY1 nvarchar(10),
@@ -51,6 +55,7 @@ CREATE TABLE GZ_RY_JBXX (
     BY25 nvarchar(50), BY26 nvarchar(100), BY27 nvarchar(50), BY28 nvarchar(100), BY29 nvarchar(50),
     BZXZ_SPR nvarchar(20), BZXZ_SPSJ nvarchar(14), BZXZ_SPBZ nvarchar(1), BZXZ_CZNR nvarchar(250),
     BZXZ_YBZXZ nvarchar(2), XXPX int, SSQY nvarchar(10), SFZGY nvarchar(1), SBZT nvarchar(2),
+    RYZTTZSJ nvarchar(8), CSRQ nvarchar(8), GSLDWBM nvarchar(10), WGTS int, WYWCGZNLS int, WGQTSBNCJ int,
     PRIMARY KEY (RYBM, DWBM));
 CREATE TABLE GZ_RY_GZJL (
     RYBM nvarchar(16) NOT NULL, GZLSH int NOT NULL, GZSFBM nvarchar(2) NOT NULL, BHYYBM nvarchar(6),
@@ -101,6 +106,7 @@ CREATE TABLE GZ_RY_DQXX (
     BY12 decimal(18,2), BY13 decimal(18,2), BY14 decimal(18,2), BY15 decimal(18,2), FDGZ decimal(18,2),
     GZ1 decimal(18,2), GZ2 decimal(18,2), GZ3 decimal(18,2), JXGZ decimal(18,2), DQSYGWRZNX smallint,
     RYZT nvarchar(2), DQSYGWRZNY nvarchar(6), GZGXSZDWMC nvarchar(100), GZGXSZDWBM nvarchar(10),
+    DQGWDM nvarchar(6), GW smallint, ZWDYBM nvarchar(6), DQGJGZSJ nvarchar(8),
     PRIMARY KEY (SSQY, RYBM));
 CREATE TABLE GZ_RY_LSXX (
     SSQY nvarchar(10) NOT NULL, TJYF nvarchar(6) NOT NULL, RYXH int, DWBM nvarchar(10),
@@ -133,7 +139,9 @@ CREATE TABLE GZ_RY_LSXX (
     BY10 decimal(18,2), BY11 decimal(18,2), BY12 decimal(18,2), BY13 decimal(18,2), BY14 decimal(18,2),
     BY15 decimal(18,2), FDGZ decimal(18,2), GZ1 decimal(18,2), GZ2 decimal(18,2), GZ3 decimal(18,2),
     JXGZ decimal(18,2), DQSYGWRZNX smallint, RYZT nvarchar(2), DQSYGWRZNY nvarchar(6),
-    GZGXSZDWMC nvarchar(100), GZGXSZDWBM nvarchar(10), LSLB nvarchar(10), PRIMARY KEY (SSQY, RYBM, TJYF));
+    GZGXSZDWMC nvarchar(100), GZGXSZDWBM nvarchar(10), LSLB nvarchar(10), CXND nvarchar(6), DSM decimal(18,2),
+    DPMDFV decimal(18,2), JBGZSJFXS decimal(18,2),
+    PRIMARY KEY (SSQY, RYBM, TJYF));
 CREATE TABLE GZ_RY_XL (
     XLLSH nvarchar(100) NOT NULL, RYBM nvarchar(16), XLBM nvarchar(100), XLQDSJ nvarchar(100),
     XLRDSJ nvarchar(100), RXSJ nvarchar(100), XLLB nvarchar(100), XWBM nvarchar(100), XXMC nvarchar(100),
@@ -223,3 +231,6 @@ CREATE TABLE QX_YHXXB (
     JYRQ nvarchar(100), SFQZFZR nvarchar(100), QZMM nvarchar(100), BY1 nvarchar(100), BY2 nvarchar(100),
     BY3 nvarchar(100), BY4 nvarchar(100), BY5 nvarchar(100), BY6 nvarchar(100), BY7 nvarchar(100),
     BY8 decimal(18,2), BY9 decimal(18,2), BY10 decimal(18,2), YZKD decimal(18,2), YZGD decimal(18,2));
+-- Persons designated to take part in the annual report (009 SCRY_Form: xzqhdm/ztxm, rybm, lx, gssj).
+CREATE TABLE cytjx (
+    xzqhdm nvarchar(10), ztxm nvarchar(100), rybm nvarchar(16), lx nvarchar(10), gssj nvarchar(10));

@@ -14,7 +14,7 @@ namespace CYVEREL.DRAVOMEX.View.Control
         /// <summary>
         /// 进入主界面需要执行的单位员工查询
         /// </summary>
-        public static string ZZRY = @"select B.RYXH,B.XM,(case when B.GZSFBM =1 then '' when B.GZSFBM = 2 then' (离)' when B.GZSFBM = 3 then' (退)' end )	 RYBM,B.GZSFBM from	  (select RYXH,         GZSFBM,         XM          from GZ_RY_JBXX	   where SBZT = 1 and DWBM = '127777916001') B WHERE GZSFBM <>'2' order by RYXH";
+        public static string ZZRY = @"select B.RYXH,B.XM,(case when B.GZSFBM =1 then '' when B.GZSFBM = 2 then' (离)' when B.GZSFBM = 3 then' (退)' end )	 ZT,B.RYBM,B.GZSFBM from	  (select RYXH,         GZSFBM,         XM,         RYBM          from GZ_RY_JBXX	   where SBZT = 1 and DWBM = '{0}') B WHERE GZSFBM <>'2' order by RYXH";
         public LeftRYList()
         {
             InitializeComponent();
@@ -162,11 +162,11 @@ namespace CYVEREL.DRAVOMEX.View.Control
                 XZ.Visible = showSelect;
 
                 GZ_RY_JBXX bll = new GZ_RY_JBXX();
-                string sql = ZZRY + DWBM.Replace("'", "''");
+                string sql = string.Format(ZZRY, DWBM.Replace("'", "''"));
 
                 if (!string.IsNullOrEmpty(where))
                 {
-                    sql = "select B.RYXH,B.XM,(case when B.GZSFBM =1 then '' when B.GZSFBM = 2 then' (离)' when B.GZSFBM = 3 then' (退)' end )	 RYBM,B.GZSFBM from	  (select RYXH, XM, GZSFBM from GZ_RY_JBXX	   where SBZT = 1 and DWBM = '"+DWBM.Replace("'", "''")+"' "+where+") B order by RYXH";
+                    sql = "select B.RYXH,B.XM,(case when B.GZSFBM =1 then '' when B.GZSFBM = 2 then' (离)' when B.GZSFBM = 3 then' (退)' end )	 ZT,B.RYBM,B.GZSFBM from	  (select RYXH, XM, GZSFBM, RYBM from GZ_RY_JBXX	   where SBZT = 1 and DWBM = '"+DWBM.Replace("'", "''")+"' "+where+") B order by RYXH";
                 }
                 DataSet ds = null;
                 gview.DataSource = null;

@@ -52,7 +52,7 @@ namespace CYVEREL.DRAVOMEX.View.NBSCLC
         {
             // The list is fetched on Load, before the form is first shown, rather than in the
             // constructor.
-            WinformHelper.BindComboBox(cbxJTZX, _dwxxBll.GetDWNDKH(), "分类编码", "分类名称", false);
+            WinformHelper.BindComboBox(cbxJTZX, _dwxxBll.GetDWNDKH(), "分类名称", "分类编码", false);
         }
 
         private void btnGB_Click(object sender, EventArgs e)

@@ -50,7 +50,7 @@ namespace CYVEREL.DRAVOMEX.View.NBSCLC
         {
             // Binding happens when the form loads, so each new instance queries the business layer
             // again.
-            WinformHelper.BindComboBox(cbxJTZX, _dwxxBll.GetDWZXND(), "分类编码", "分类名称", false);
+            WinformHelper.BindComboBox(cbxJTZX, _dwxxBll.GetDWZXND(), "分类名称", "分类编码", false);
         }
 
         private void btnGB_Click(object sender, EventArgs e)

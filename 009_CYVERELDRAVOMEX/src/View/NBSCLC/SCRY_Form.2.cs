@@ -5,9 +5,11 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CYVEREL.BLL;
-using CYVEREL.CommonBLL.Dictionary;
+using static CYVEREL.CommonBLL.Dictionary;
 using CYVEREL.DRAVOMEX.BLL;
 using CYVEREL.DRAVOMEX.Model;
+using NB_RYXX = CYVEREL.DRAVOMEX.Model.NB_RYXX;
+using NB_DWXX = CYVEREL.DRAVOMEX.BLL.NB_DWXX;
 
 namespace CYVEREL.DRAVOMEX.View.NBSCLC
 {
@@ -64,15 +66,15 @@ namespace CYVEREL.DRAVOMEX.View.NBSCLC
             foreach (var row in source)
             {
                 string sex = DAL_ZDXX.GetListByType(DictionaryType.XBDM).Select("DM='" + row.SEX + "'").FirstOrDefault()[1].ToString();
-                string dwmc = new GZ_DW_BMXX().GetAllList().Tables[0].Select("BMDM='" + row.BMBM + "'").FirstOrDefault()[3].ToString();
+                string dwmc = new GZ_DW_BMXX().GetAllList().Tables[0].Select("BMBM='" + row.BMBM + "'").FirstOrDefault()["BMMC"].ToString();
                 string mz = DAL_ZDXX.GetListByType(DictionaryType.MZDM).Select("DM='" + row.MZ + "'").FirstOrDefault()[1].ToString();
-                string gzsf = new GZ_ZD_GZSF().GetAllList().Tables[0].Select("DM='" + row.GZSFBM + "'").FirstOrDefault()[2].ToString();
+                string gzsf = new GZ_ZD_GZSF().GetAllList().Tables[0].Select("SFBM='" + row.GZSFBM + "'").FirstOrDefault()["SFMC"].ToString();
                 string sshymc = "";
                 if (dt_HY != null)
                 {
-                    if (dt_HY.Select("DM='" + row.SSHY + "'").Count() > 0)
+                    if (dt_HY.Select("HYBM='" + row.SSHY + "'").Count() > 0)
                     {
-                        sshymc = dt_HY.Select("DM='" + row.SSHY + "'").FirstOrDefault()[5].ToString();
+                        sshymc = dt_HY.Select("HYBM='" + row.SSHY + "'").FirstOrDefault()["HYMC"].ToString();
                     }
                 }
                 string bfhylxmc = "";
@@ -96,21 +98,21 @@ namespace CYVEREL.DRAVOMEX.View.NBSCLC
                 string dqzwmc = "";
                 if (dt_Dqzw != null)
                 {
-                    if (dt_Dqzw.Select("ZWBM='" + row.DQZWBM + "'").Count() > 0)
+                    if (dt_Dqzw.Select("ZWGZDYBM='" + row.DQZWBM + "'").Count() > 0)
                     {
-                        dqzwmc = dt_Dqzw.Select("ZWBM='" + row.DQZWBM + "'").FirstOrDefault()[4].ToString();
+                        dqzwmc = dt_Dqzw.Select("ZWGZDYBM='" + row.DQZWBM + "'").FirstOrDefault()["ZWGZDYMC"].ToString();
                     }
                 }
                
                 string dqzjflmc = "";
                 if (dt_Dqzjfl != null)
                 {
-                    if (dt_Dqzjfl.Select("ZJFLBM='" + row.DQZJFLBM + "'").Count() > 0)
+                    if (dt_Dqzjfl.Select("ZJBM='" + row.DQZJFLBM + "'").Count() > 0)
                     {
-                        dqzjflmc = dt_Dqzjfl.Select("ZJFLBM='" + row.DQZJFLBM + "'").FirstOrDefault()[4].ToString();
+                        dqzjflmc = dt_Dqzjfl.Select("ZJBM='" + row.DQZJFLBM + "'").FirstOrDefault()["ZJMC"].ToString();
                     }
                 }
-                string ldbz = row.LDBZ.ToString()=="0"?"不是":row.LDBZ.ToString()=="1"?"是":"";
+                string ldbz = row.LDBZ ? "是" : "不是";
                 string ryzt = "";
                 if (DAL_ZDXX.GetListByType(DictionaryType.RYZTDM).Select("DM='" + row.RYZT + "'").Count() > 0)
                 {

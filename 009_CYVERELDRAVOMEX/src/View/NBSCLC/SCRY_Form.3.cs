@@ -2,17 +2,15 @@ using System;
 using System.Windows.Forms;
 using CYVEREL.Common;
 using CYVEREL.Model;
-using CYVEREL.CommonWeb;
 using CYVEREL.CommonBLL;
 using System.Web;
 using CYVEREL.CommonDAL;
-using CYVEREL.CommonDAL.DBProvider;
 using CYVEREL.DAL;
 using CYVEREL.BLL;
 using CYVEREL.DRAVOMEX.Model;
-using CYVEREL.DRAVOMEX.BLL.SCLC;
 using CYVEREL.DAL;
 using CYVEREL.DRAVOMEX.BLL;
+using NB_RYXX = CYVEREL.DRAVOMEX.Model.NB_RYXX;
 
 namespace CYVEREL.DRAVOMEX.View.NBSCLC
 {

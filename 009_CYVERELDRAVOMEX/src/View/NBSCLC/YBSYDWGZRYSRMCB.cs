@@ -8,7 +8,21 @@ using CYVEREL.CommonBLL;
 using CYVEREL.DRAVOMEX.Control;
 using CYVEREL.BLL;
 using CYVEREL.Model;
-using CYVEREL.DRAVOMEX.Common.BusinessCore;
+using static CYVEREL.DRAVOMEX.Common.BusinessCore;
+using GZ_DW_DWXX = CYVEREL.BLL.GZ_DW_DWXX;
+using GZ_RY_JBXX = CYVEREL.BLL.GZ_RY_JBXX;
+using GZ_RY_XL = CYVEREL.BLL.GZ_RY_XL;
+using GZ_RY_GZJL = CYVEREL.BLL.GZ_RY_GZJL;
+using GZ_RY_DQXX = CYVEREL.BLL.GZ_RY_DQXX;
+using GZ_RY_LSXX = CYVEREL.BLL.GZ_RY_LSXX;
+using GZ_ZD_ZDXX = CYVEREL.BLL.GZ_ZD_ZDXX;
+using GZ_ZD_GZSF = CYVEREL.BLL.GZ_ZD_GZSF;
+using GZ_ZD_GWLX = CYVEREL.BLL.GZ_ZD_GWLX;
+using GZ_RY_NDMBKHJ = CYVEREL.BLL.GZ_RY_NDMBKHJ;
+using GZ_RY_NDWXJ = CYVEREL.BLL.GZ_RY_NDWXJ;
+using GZ_ZD_ZWDY = CYVEREL.BLL.GZ_ZD_ZWDY;
+using GZ_RY_ZW = CYVEREL.BLL.GZ_RY_ZW;
+using WinformHelper = CYVEREL.CommonBLL.WinformHelper;
 
 namespace CYVEREL.DRAVOMEX.View.NBSCLC
 {
@@ -66,6 +80,11 @@ namespace CYVEREL.DRAVOMEX.View.NBSCLC
             // Windows 窗体设计器支持所必需的
             //
             InitializeComponent();
+        }
+
+        private void YBSYDWGZRYSRMCB_Load(object sender, EventArgs e)
+        {
+            txtRQ.Text = CurLCXX.TJND;
         }
         private void opeCell()
         {
@@ -141,16 +160,16 @@ namespace CYVEREL.DRAVOMEX.View.NBSCLC
                 #region 加载数据
 
                 DataSet ds_dw = null;
-                string where_dw = "where DWBM='" + DWBM + "' AND DWZT<>'3'";
+                string where_dw = "DWBM='" + DWBM + "' AND DWZT<>'3'";
                 if (DWBM.StartsWith("123") && DWBM.EndsWith("0001"))
-                    where_dw = "where DWBM like '" + DWBM + "%' AND DWZT<>'3'";
+                    where_dw = "DWBM like '" + DWBM + "%' AND DWZT<>'3'";
                 ds_dw = DWXXBLL.GetList(where_dw);
 
                 loading.Msg_1 = "正在加载人员信息...";
                 //人员基本信息
                 DataSet ds_jbxx = null;
                 DataTable dt_jbxx = null;
-                ds_jbxx = JBXXBLL.GetList("where RYZT<>'3' and RYBM in " + grbms);
+                ds_jbxx = JBXXBLL.GetList("RYZT<>'3' and RYBM in " + grbms);
                 if (ds_jbxx != null && ds_jbxx.Tables.Count > 0 && ds_jbxx.Tables[0].Rows.Count > 0)
                 {
                     dt_jbxx = ds_jbxx.Tables[0];
@@ -160,14 +179,14 @@ namespace CYVEREL.DRAVOMEX.View.NBSCLC
                 DataSet ds_zdxx = ZDXXBLL.GetAllList();
 
                 //学历
-                DataSet ds_xl = XLBLL.GetList("where RYZT<>'3' and RYBM in " + grbms + " and XLND<='" + ZXSJ + "' and XLND<>''");
+                DataSet ds_xl = XLBLL.GetList("RYZT<>'3' and RYBM in " + grbms + " and XLND<='" + ZXSJ + "' and XLND<>''");
                 DataTable dt_xl = null;
                 if (ds_xl != null && ds_xl.Tables.Count > 0 && ds_xl.Tables[0].Rows.Count > 0)
                 {
                     dt_xl = ds_xl.Tables[0];
                 }
                 //工资记录
-                DataSet ds_gzjl = GZJLBLL.GetList("where RYZT<>'3' and RYBM in " + grbms + " and GZND<='" + ZXSJ + "'");
+                DataSet ds_gzjl = GZJLBLL.GetList("RYZT<>'3' and RYBM in " + grbms + " and GZND<='" + ZXSJ + "'");
                 DataTable dt_gzjl = null;
                 if (ds_gzjl != null && ds_gzjl.Tables.Count > 0 && ds_gzjl.Tables[0].Rows.Count > 0)
                 {
@@ -175,7 +194,7 @@ namespace CYVEREL.DRAVOMEX.View.NBSCLC
                 }
                 //调资记录
 
-                DataSet ds_dqxx = DQXXBLL.GetList("where RYZT<>'3' and RYBM in " + grbms);
+                DataSet ds_dqxx = DQXXBLL.GetList("RYZT<>'3' and RYBM in " + grbms);
 
                 DataTable dt_dqxx = null;
                 if (ds_dqxx != null && ds_dqxx.Tables.Count > 0 && ds_dqxx.Tables[0].Rows.Count > 0)
@@ -184,7 +203,7 @@ namespace CYVEREL.DRAVOMEX.View.NBSCLC
                 }
 
                 //离退休信息表
-                DataSet ds_lsxx = LSXXBLL.GetList("where RYZT<>'3' and RYBM in " + grbms + " and CXND <='" + ZXSJ + "12'  and CXND>='" + ZXSJ + "00'");
+                DataSet ds_lsxx = LSXXBLL.GetList("RYZT<>'3' and RYBM in " + grbms + " and CXND <='" + ZXSJ + "12'  and CXND>='" + ZXSJ + "00'");
                 DataTable dt_lsxx = null;
                 if (ds_lsxx != null && ds_lsxx.Tables.Count > 0 && ds_lsxx.Tables[0].Rows.Count > 0)
                 {
@@ -195,14 +214,14 @@ namespace CYVEREL.DRAVOMEX.View.NBSCLC
                 DataTable dt_gzsf = gzsfBLL.GetAllList().Tables[0];
                 DataTable dt_gwlx = gwlxBLL.GetAllList().Tables[0];
 
-                DataSet ds_mbkhj = mbkhjBLL.GetList("where ndsj='" + ZXSJ + "' and RYZT<>'3' and RYBM in " + grbms);
+                DataSet ds_mbkhj = mbkhjBLL.GetList("ndsj='" + ZXSJ + "' and RYZT<>'3' and RYBM in " + grbms);
                 DataTable dt_mbkhj = null;
                 if (ds_mbkhj != null && ds_mbkhj.Tables.Count > 0 && ds_mbkhj.Tables[0].Rows.Count > 0)
                 {
                     dt_mbkhj = ds_mbkhj.Tables[0];
                 }
 
-                DataSet ds_ndwx = ndwxjBLL.GetList("where ndsj='" + ZXSJ + "' and RYZT<>'3' and RYBM in " + grbms);
+                DataSet ds_ndwx = ndwxjBLL.GetList("ndsj='" + ZXSJ + "' and RYZT<>'3' and RYBM in " + grbms);
                 DataTable dt_ndwx = null;
                 if (ds_ndwx != null && ds_ndwx.Tables.Count > 0 && ds_ndwx.Tables[0].Rows.Count > 0)
                 {
@@ -223,14 +242,14 @@ Else cast(year(a.LZRQ) as varchar) End as datetime)>0 or  cast(Case When a.LZRQ 
 When DateDiff(dy,a.LZRQ,'{2}-01-01')<='0' Then '0'
 Else cast(year(a.LZRQ) as varchar) End as datetime)>0)
  and a.dwbm<>'12300000001001' and a.dwbm<>b.dwbm
- ", grbms, ZXSJ, CurLCXX.TJKJ));
+ ", grbms, ZXSJ, ZXSJ));
 
                 DataTable dt_nbry = null;
                 if (ds_nbry != null && ds_nbry.Tables.Count > 0 && ds_nbry.Tables[0].Rows.Count > 0)
                 {
                     dt_nbry = ds_nbry.Tables[0];
                 }
-                DataSet ds_zw = zwxxBLL.GetList("where RYZT<>'3' and RYBM in " + grbms);
+                DataSet ds_zw = zwxxBLL.GetList("RYZT<>'3' and RYBM in " + grbms);
                 DataTable dt_zw = null;
                 if (ds_zw != null && ds_zw.Tables.Count > 0 && ds_zw.Tables[0].Rows.Count > 0)
                 {
@@ -247,10 +266,10 @@ Else cast(year(a.LZRQ) as varchar) End as datetime)>0)
                 {
                     DataTable dt_dw = ds_dw.Tables[0];
                     int row = 8;
-                    axCell1.InsertRow(row, dt_jbxx.Rows.Count - 1, 0);
                     string dwbm = DWBM;
                     if (dt_jbxx != null && dt_jbxx.Rows.Count > 0)
                     {
+                        axCell1.InsertRow(row, dt_jbxx.Rows.Count - 1, 0);
                         string where_ry = "DWBM='" + dwbm + "'";
                         if (dwbm.StartsWith("123") && dwbm.EndsWith("0001"))
                             where_ry = "CONVERT(DWBM, 'System.Decimal')>=" + dwbm;
@@ -344,7 +363,7 @@ Else cast(year(a.LZRQ) as varchar) End as datetime)>0)
                                 string sdqkssj = string.Empty;
                                 if (dt_zw != null)
                                 {
-                                    DataRow[] dqsjrow = dt_zw.Select(string.Format("ZWDM='{0}' and ZWDYBM='{1}' and GW='{2}'", rybm, zwdybm, lgw), "KSSJ");
+                                    DataRow[] dqsjrow = dt_zw.Select(string.Format("RYBM='{0}' and ZWDYBM='{1}' and GW='{2}'", rybm, zwdybm, lgw), "KSSJ");
                                     if (dqsjrow != null && dqsjrow.Length > 0)
                                     {
                                         sdqkssj = dqsjrow[0]["KSSJ"].ToString();
@@ -749,7 +768,7 @@ Else cast(year(a.LZRQ) as varchar) End as datetime)>0)
             string nd = ZXSJ.Substring(0, 4);
             string ksrq = nd + "13";
             string jsrq = nd + "23";
-            string where1 = "where DWBM like '" + DWBM + "%' AND RYZT<>'3' and ((SUBSTRING(RYZTTZSJ,1,6)<='" + jsrq
+            string where1 = "and DWBM like '" + DWBM + "%' AND RYZT<>'3' and ((SUBSTRING(RYZTTZSJ,1,6)<='" + jsrq
                + "' and SUBSTRING(RYZTTZSJ,1,6)>='" + ksrq
                + "') or (LEN(CSRQ)=8 and RYZT<>'22'))";
             leftRYList1.DataBind(DWBM, where1, true, null);

@@ -11,6 +11,13 @@ using System.Collections.Generic;
 using System.Linq;
 using CYVEREL.Model;
 using DictionaryType = CYVEREL.CommonBLL.Dictionary.DictionaryType;
+using GZ_DW_BMXX = CYVEREL.BLL.GZ_DW_BMXX;
+using GZ_DW_DWXX = CYVEREL.BLL.GZ_DW_DWXX;
+using GZ_ZD_ZDXX = CYVEREL.BLL.GZ_ZD_ZDXX;
+using GZ_ZD_GZSF = CYVEREL.BLL.GZ_ZD_GZSF;
+using GZ_ZD_ZWDY = CYVEREL.BLL.GZ_ZD_ZWDY;
+using GZ_ZD_HY = CYVEREL.BLL.GZ_ZD_HY;
+using GZ_ZD_ZJFL = CYVEREL.BLL.GZ_ZD_ZJFL;
 namespace CYVEREL.DRAVOMEX.View.XT
 {
     /// <summary>
@@ -25,7 +32,7 @@ namespace CYVEREL.DRAVOMEX.View.XT
             InitializeComponent();
             BindComboxColunms();
            
-            BusinessCore.RelaodLCXX("示例单位", TJKJ_enum.组织部);
+            BusinessCore.RelaodLCXX(BusinessCore.CurLCXX.TJND, TJKJ_enum.组织部);
             dgv1.DataSource = DbHelper.Query("select RYXH,BZ from NB_BZKNB2 where NF = '2017' and BZ like '%2%' ").Tables[0];
         }
         /// <summary>
@@ -40,30 +47,30 @@ namespace CYVEREL.DRAVOMEX.View.XT
                  new GZ_DW_DWXX().GetAllList().Tables[0], "DWMC", "DWBM", false);
             GZ_ZD_ZDXX zdDLL = new GZ_ZD_ZDXX();
             WinformHelper.BindComboBox(SEX,
-                zdDLL.GetListByType(DictionaryType.XB), "ZDBM", "ZDMC", false);
+                zdDLL.GetListByType(DictionaryType.XB), "ZDMC", "ZDBM", false);
             WinformHelper.BindComboBox(MZ,
-                zdDLL.GetListByType(DictionaryType.MZ), "ZDBM", "ZDMC", false);
+                zdDLL.GetListByType(DictionaryType.MZ), "ZDMC", "ZDBM", false);
             WinformHelper.BindComboBox(SFBM,
                 new GZ_ZD_GZSF().GetAllList().Tables[0], "SFMC", "SFBM", false);
             WinformHelper.BindComboBox(RYGLFS,
-                zdDLL.GetListByType(DictionaryType.ZGLYGG), "ZDBM", "ZDMC", false);
+                zdDLL.GetListByType(DictionaryType.ZGLYGG), "ZDMC", "ZDBM", false);
             WinformHelper.BindComboBox(RYJFXS,
-                zdDLL.GetListByType(DictionaryType.ZJFL), "ZDBM", "ZDMC", false);
+                zdDLL.GetListByType(DictionaryType.ZJFL), "ZDMC", "ZDBM", false);
             DataTable zwList = zdDLL.GetListByType(DictionaryType.ZW);
 
             DataTable zwDT = new GZ_ZD_ZWDY().GetList(string.Empty).Tables[0];
             SetColumn(dgv1, zwDT);
 
             WinformHelper.BindComboBox(RYZT,
-                  zdDLL.GetListByType(DictionaryType.RYZT), "ZDBM", "ZDMC", false);
+                  zdDLL.GetListByType(DictionaryType.RYZT), "ZDMC", "ZDBM", false);
 
             DataTable dtHY = new GZ_ZD_HY().GetList("").Tables[0];
             WinformHelper.BindComboBox(SSHY,
-                  dtHY, "HYBM", "HYMC", false);
+                  dtHY, "HYMC", "HYBM", false);
             //技术职务类别
             DataTable dtJSZW = new GZ_ZD_ZJFL().GetList(string.Empty).Tables[0];
             WinformHelper.BindComboBox(DQZJFLBM,
-                   dtJSZW, "ZJFLBM", "ZJFLMC", true);
+                   dtJSZW, "ZJFLMC", "ZJFLBM", true);
             #endregion
             #region  是否离职
             LDBZ.Items.Add(new KeyValuePair<string, string>("0", "否"));
@@ -85,7 +92,7 @@ namespace CYVEREL.DRAVOMEX.View.XT
         {
           DataGridViewComboBoxColumn combox=(DataGridViewComboBoxColumn)dgv.Columns["DQZWBM"];
             WinformHelper.BindComboBox(combox,
-                 zwDT, "ZWDM", "ZWMC", false);
+                 zwDT, "ZWMC", "ZWDM", false);
             if (ZJBX=="0")
             {
                 combox.HeaderText = "（高职）任用前职务";
@@ -95,7 +102,7 @@ namespace CYVEREL.DRAVOMEX.View.XT
                 zwzj_combox.DataPropertyName = "ZJZWBM";
                 dgv.Columns.Insert(combox.Index, zwzj_combox);
                 WinformHelper.BindComboBox(zwzj_combox,
-                 zwDT, "ZWDM", "ZWMC", false);
+                 zwDT, "ZWMC", "ZWDM", false);
 
             }
         }

@@ -1,6 +1,8 @@
 using CYVEREL.DRAVOMEX.BLL;
 using CYVEREL.DRAVOMEX.Common;
 using CYVEREL.DRAVOMEX.View.SZB;
+using Form_XZDW = CYVEREL.DRAVOMEX.View.NBSCLC.Form_XZDW;
+using SCRY_Form = CYVEREL.DRAVOMEX.View.NBSCLC.SCRY_Form;
 using System;
 using System.ComponentModel;
 using System.Diagnostics;
