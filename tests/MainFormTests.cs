@@ -93,6 +93,8 @@ namespace NB.Tests
                 p.Kill();
                 p.WaitForExit();
             }
+            // the next class's stand-in listens at the same address: no pooled connection to this one may serve it
+            System.Data.SqlClient.SqlConnection.ClearAllPools();
             foreach (string file in new[] { database, database + "-wal", database + "-shm", Registrations })
             {
                 File.Delete(file);

@@ -20,12 +20,13 @@ using Xunit;
 
 namespace NB.Tests
 {
-    public class NbFlowTests : IDisposable
+    public class NbFlowTests : IClassFixture<ViewStandIns>, IDisposable
     {
         const string Year = "2031";
         readonly ConnDB oldConn = DbHelper.IsDefaultConn;
 
-        public NbFlowTests()
+        // ViewStandIns (MainFormTests.cs) starts the SQL Server stand-in of tests/app.config where none listens.
+        public NbFlowTests(ViewStandIns standIns)
         {
             DbHelper.IsDefaultConn = ConnDB.人社部库;
             foreach (string sql in File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CreateRSB.txt")).Split('^'))
@@ -163,6 +164,19 @@ namespace NB.Tests
                 Assert.Equal(24000m, Convert.ToDecimal(gyyl["岗位工资"]));
                 Assert.Equal(1234.5m, Convert.ToDecimal(gyyl["国家统一的津贴补贴"]));
             }
+        }
+
+        [Fact]
+        public void CountingTheYearAgainAddsNoMonthTwice()
+        {
+            new CYVEREL.DRAVOMEX.BLL.NB_DWXX().Add(new CYVEREL.DRAVOMEX.Model.NB_DWXX { TJND = Year, TJKJ = (int)TJKJ_enum.人社部, DWBM = "T901", SSQY = "339900", QYZT = true });
+            var ry = new CYVEREL.DRAVOMEX.BLL.NB_RYXX();
+            ry.RYLSTJ_ZZGZ("339900", new[] { "T901" }, Year);
+            ry.RYLSTJ_ZZGZ("339900", new[] { "T901" }, Year);
+            DataTable dt = Query("select BY2,ZWGWGZ from NB_RYXX where TJND=@Y");
+            Assert.Equal(3, dt.Rows.Count);
+            Assert.All(dt.AsEnumerable(), r => Assert.Equal("12", r["BY2"].ToString()));
+            Assert.All(dt.AsEnumerable(), r => Assert.Equal(12000m, Convert.ToDecimal(r["ZWGWGZ"])));
         }
 
         [Fact]

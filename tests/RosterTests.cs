@@ -1,6 +1,7 @@
 /*
- * Tests of 009's income roster (NBSCLC.YBSYDWGZRYSRMCB, opened from the 生成年报 page) and of the two
- * dialogs of the 补录信息 page (Form_PLSZBZ, Form_PLGXDWNDKH). Against the SQL Server stand-in's
+ * Tests of 009's income roster (NBSCLC.YBSYDWGZRYSRMCB, opened from the 生成年报 page), of the two
+ * dialogs of the 补录信息 page (Form_PLSZBZ, Form_PLGXDWNDKH) and of the dictionary management that the
+ * 组织部 statistics page opens (XT.Form_ZDGL). Against the SQL Server stand-in's
  * 人社部 database (tests/app.config: SC), seeded here with a unit of the roster's kind, two people,
  * their current record and a year of monthly records, with a display (Xvfb).
  */
@@ -22,14 +23,15 @@ using Xunit;
 
 namespace NB.Tests
 {
-    public class RosterTests : IDisposable
+    public class RosterTests : IClassFixture<ViewStandIns>, IDisposable
     {
         const string Year = "2033";
         const string QH = "338800";
         const string DW = "3388000001";
         readonly ConnDB oldConn = DbHelper.IsDefaultConn;
 
-        public RosterTests()
+        // ViewStandIns (MainFormTests.cs) starts the SQL Server stand-in of tests/app.config where none listens.
+        public RosterTests(ViewStandIns standIns)
         {
             DbHelper.IsDefaultConn = ConnDB.人社部库;
             foreach (string sql in File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CreateRSB.txt")).Split('^'))
@@ -137,34 +139,50 @@ namespace NB.Tests
         public void TheRosterOfTheChosenUnitListsItsPeopleWithTheirFiguresInTheSavedXls()
         {
             string saved = Path.Combine(Path.GetTempPath(), "nb-roster-" + Guid.NewGuid().ToString("N") + ".xls");
-            using (var form = new YBSYDWGZRYSRMCB())
+            // The screen reads its template beside the executable, which here is the test host: it is put
+            // there, from this build's copy, for the time of the test.
+            string templates = Path.Combine(Application.StartupPath, "ReportTemplate");
+            bool placed = !Directory.Exists(templates);
+            Directory.CreateDirectory(templates);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ReportTemplate", "YBSYDWGZRYSRMCB.XLS"), Path.Combine(templates, "YBSYDWGZRYSRMCB.XLS"), true);
+            try
             {
-                form.Show();
-                Application.DoEvents();
-                Assert.Equal(Year, form.Controls.Find("txtRQ", true).Single().Text);
-
-                // 选择单位 lists the units of the roster's kind in the registered region; the seeded one is chosen.
-                Answering(f => f is CYVEREL.DRAVOMEX.View.Control.DWSelect, f =>
+                using (var form = new YBSYDWGZRYSRMCB())
                 {
-                    DataGridView units = All<DataGridView>(f).Single();
-                    Assert.Equal(new[] { DW }, units.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["DWBM"].Value.ToString()));
-                    units.CurrentCell = units.Rows[0].Cells[0];
-                    Click(f, "btnQD");
-                }, () => Click(form, "btnXZDW"));
+                    form.Show();
+                    Application.DoEvents();
+                    Assert.Equal(Year, form.Controls.Find("txtRQ", true).Single().Text);
 
-                Click(form, "btnCX");
-                var list = (CYVEREL.DRAVOMEX.View.Control.LeftRYList)form.Controls.Find("leftRYList1", true).Single();
-                Assert.Equal(new[] { "张一", "李二" }, list.dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["XM"].Value.ToString()).OrderBy(x => x == "李二"));
-                list.csa.Checked = true;
-                Assert.Equal("('T8001','T8002')", list.CheckedRYBM);
+                    // 选择单位 lists the units of the roster's kind in the registered region; the seeded one is chosen.
+                    Answering(f => f is CYVEREL.DRAVOMEX.View.Control.DWSelect, f =>
+                    {
+                        DataGridView units = All<DataGridView>(f).Single();
+                        Assert.Equal(new[] { DW }, units.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["DWBM"].Value.ToString()));
+                        units.CurrentCell = units.Rows[0].Cells[0];
+                        Click(f, "btnQD");
+                    }, () => Click(form, "btnXZDW"));
 
-                // 统计 runs without a message (an error of its own would show one).
-                Assert.Empty(Messages(() => Click(form, "btntj")));
-                Answering(f => f.Text == "Save As", f =>
+                    Click(form, "btnCX");
+                    var list = (CYVEREL.DRAVOMEX.View.Control.LeftRYList)form.Controls.Find("leftRYList1", true).Single();
+                    Assert.Equal(new[] { "张一", "李二" }, list.dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["XM"].Value.ToString()).OrderBy(x => x == "李二"));
+                    list.csa.Checked = true;
+                    Assert.Equal("('T8001','T8002')", list.CheckedRYBM);
+
+                    // 统计 runs without a message (an error of its own would show one).
+                    Assert.Empty(Messages(() => Click(form, "btntj")));
+                    Answering(f => f.Text == "Save As", f =>
+                    {
+                        All<ComboBox>(f).Where(c => c.GetType() == typeof(ComboBox)).ElementAt(1).Text = saved;
+                        All<Button>(f).Single(b => b.Text == "Save").PerformClick();
+                    }, () => Click(form, "btnDC"));
+                }
+            }
+            finally
+            {
+                if (placed)
                 {
-                    All<ComboBox>(f).Where(c => c.GetType() == typeof(ComboBox)).ElementAt(1).Text = saved;
-                    All<Button>(f).Single(b => b.Text == "Save").PerformClick();
-                }, () => Click(form, "btnDC"));
+                    Directory.Delete(templates, true);
+                }
             }
 
             ISheet sheet;
@@ -206,6 +224,21 @@ namespace NB.Tests
                  "insert into NB_MCDZB(BMLX,BM,DZMC) values ('DWNDKH','1',N'优秀'); insert into NB_MCDZB(BMLX,BM,DZMC) values ('DWNDKH','2',N'合格')");
             Assert.Equal("02", Chosen(new Form_PLSZBZ(), f => f.ZXBZBM));
             Assert.Equal("2", Chosen(new Form_PLGXDWNDKH(), f => f.FLBM));
+        }
+
+        [Fact]
+        public void DictionaryManagementListsTheStandardsBesideTheDictionaries()
+        {
+            Exec("delete from NB_BZKNB2 where NF='2017'; delete from GZ_ZD_ZJFL where ZJBM='Z8';" +
+                 "insert into NB_BZKNB2(NF,RYXH,BZ) values ('2017',1,N'标准2'); insert into NB_BZKNB2(NF,RYXH,BZ) values ('2017',2,N'标准1');" +
+                 "insert into GZ_ZD_ZJFL(ZJBM,ZJMC) values ('Z8',N'正高')");
+            using (var form = new CYVEREL.DRAVOMEX.View.XT.Form_ZDGL())
+            {
+                form.Show();
+                Application.DoEvents();
+                DataGridView grid = All<DataGridView>(form).Single();
+                Assert.Equal(new[] { 1 }, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt32(r.Cells["RYXH"].Value)));
+            }
         }
 
         // The second entry of the dialog's list, chosen and confirmed as its page opens it.

@@ -20,14 +20,14 @@ using Xunit;
 
 namespace NB.Tests
 {
-    public class ZzbFlowTests : IDisposable
+    public class ZzbFlowTests : IClassFixture<ViewStandIns>, IDisposable
     {
         const string Year = "2031"; // the year of the salary records that NbFlowTests seeds
         readonly ConnDB oldConn = DbHelper.IsDefaultConn;
 
-        public ZzbFlowTests()
+        public ZzbFlowTests(ViewStandIns standIns)
         {
-            new NbFlowTests().Dispose(); // the units T901/T902 and their people's year of salary records
+            new NbFlowTests(standIns).Dispose(); // the units T901/T902 and their people's year of salary records
             DbHelper.IsDefaultConn = ConnDB.组织部库;
             foreach (string sql in File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CreateZZB.txt")).Split('^'))
             {

@@ -181,8 +181,8 @@ namespace CYVEREL.DAL
 			// against the allowance, deduction or other totals.
 			strSql.Append("YFGZ=@YFGZ,");
 			strSql.Append("SFGZ=@SFGZ,");
-			// BY1 through BY15 are fifteen Decimal columns. BYn maps to parameters[118 + n], so
-			// BY1 is 119 and BY15 is 133.
+			// BY1 through BY5 are text and BY6 through BY15 Decimal columns. BYn maps to
+			// parameters[118 + n], so BY1 is 119 and BY15 is 133.
 			strSql.Append("BY1=@BY1,");
 			strSql.Append("BY2=@BY2,");
 			strSql.Append("BY3=@BY3,");
@@ -339,11 +339,11 @@ namespace CYVEREL.DAL
 					new SqlParameter("@DKHJ", SqlDbType.Decimal,9),
 					new SqlParameter("@YFGZ", SqlDbType.Decimal,9),
 					new SqlParameter("@SFGZ", SqlDbType.Decimal,9),
-					new SqlParameter("@BY1", SqlDbType.Decimal,9),
-					new SqlParameter("@BY2", SqlDbType.Decimal,9),
-					new SqlParameter("@BY3", SqlDbType.Decimal,9),
-					new SqlParameter("@BY4", SqlDbType.Decimal,9),
-					new SqlParameter("@BY5", SqlDbType.Decimal,9),
+					new SqlParameter("@BY1", SqlDbType.NVarChar,10),
+					new SqlParameter("@BY2", SqlDbType.NVarChar,10),
+					new SqlParameter("@BY3", SqlDbType.NVarChar,20),
+					new SqlParameter("@BY4", SqlDbType.NVarChar,20),
+					new SqlParameter("@BY5", SqlDbType.NVarChar,50),
 					new SqlParameter("@BY6", SqlDbType.Decimal,9),
 					new SqlParameter("@BY7", SqlDbType.Decimal,9),
 					new SqlParameter("@BY8", SqlDbType.Decimal,9),

@@ -47,7 +47,7 @@ namespace CYVEREL.DAL
     public CYVEREL.Model.GZ_RY_LSXX GetModel(string SSQY, string RYBM, string TJYF)
     {
       StringBuilder strSql = new StringBuilder();
-      strSql.Append("select SSQY,RYBM,TJYF,GZZH,JSGZ,YFFYHJ,SFSDS,JHSM,KFGZ,JCBT,SHBT,GJJ,QYNJ,BCBT,SSGZ,YFZFHJ,JGLY,KCHJ,SJFFJE,BC_SEQNO from GZ_RY_LSXX ");
+      strSql.Append("select * from GZ_RY_LSXX ");
       strSql.Append(" where SSQY=@SSQY and RYBM=@RYBM and TJYF=@TJYF ");
       SqlParameter[] parameters = {
                new SqlParameter("@SSQY", SqlDbType.VarChar,10),

@@ -271,6 +271,9 @@ namespace CYVEREL.IUpdate
             System.Diagnostics.Process[] my = System.Diagnostics.Process.GetProcesses();
             foreach (System.Diagnostics.Process p in my)
             {
+                // Mono reads a name only when first asked (then keeps it): a process that has exited
+                // since the listing throws there, and is none to stop.
+                try { if (p.ProcessName == null) continue; } catch (InvalidOperationException) { continue; }
                 if (p.ProcessName.ToUpper() == zbcx || p.ProcessName.ToUpper() == sjjy || p.ProcessName.ToUpper() == dsLoadingName)
                 {
                     // Kill throws if the process has already exited or access is denied; that

@@ -11,8 +11,8 @@ namespace CYVEREL.DRAVOMEX.Config
  where a.SFCYTJ=1 and b.SSQY='@DQQH@' and a.TJND='@TJND@' and a.TJKJ=@TJKJ@ @dwWhere@)";
         public const string sql2 = "select isnull(GWDJ,0) [岗位等级],";
         public const string sql3 = "count(1) [人数]";
-        public const string sql4 = ",sum(case when XJ=@XJ@ then 1 else 0 end) [@XJ@级]";
-        public const string sql5 = ",sum(case when XJ>=@XJ@ then 1 else 0 end) [@XJ@级及以上]";
+        public const string sql4 = ",sum(case when XJ=@XJ@ then 1 else 0 end) [薪级@XJ@]";
+        public const string sql5 = ",sum(case when XJ>=@XJ@ then 1 else 0 end) [薪级@XJ@及以上]";
         public const string sql6 = "from NB29";
         public const string sql7 = "where GZSFBM='@GZSF@'";
         public const string sql8 = "group by isnull(GWDJ,0)";

@@ -47,22 +47,22 @@ namespace CYVEREL.DRAVOMEX.View.XT
                  new GZ_DW_DWXX().GetAllList().Tables[0], "DWMC", "DWBM", false);
             GZ_ZD_ZDXX zdDLL = new GZ_ZD_ZDXX();
             WinformHelper.BindComboBox(SEX,
-                zdDLL.GetListByType(DictionaryType.XB), "ZDMC", "ZDBM", false);
+                zdDLL.GetListByType(DictionaryType.XB), "MC", "DM", false);
             WinformHelper.BindComboBox(MZ,
-                zdDLL.GetListByType(DictionaryType.MZ), "ZDMC", "ZDBM", false);
+                zdDLL.GetListByType(DictionaryType.MZ), "MC", "DM", false);
             WinformHelper.BindComboBox(SFBM,
                 new GZ_ZD_GZSF().GetAllList().Tables[0], "SFMC", "SFBM", false);
             WinformHelper.BindComboBox(RYGLFS,
-                zdDLL.GetListByType(DictionaryType.ZGLYGG), "ZDMC", "ZDBM", false);
+                zdDLL.GetListByType(DictionaryType.ZGLYGG), "MC", "DM", false);
             WinformHelper.BindComboBox(RYJFXS,
-                zdDLL.GetListByType(DictionaryType.ZJFL), "ZDMC", "ZDBM", false);
+                zdDLL.GetListByType(DictionaryType.ZJFL), "MC", "DM", false);
             DataTable zwList = zdDLL.GetListByType(DictionaryType.ZW);
 
             DataTable zwDT = new GZ_ZD_ZWDY().GetList(string.Empty).Tables[0];
             SetColumn(dgv1, zwDT);
 
             WinformHelper.BindComboBox(RYZT,
-                  zdDLL.GetListByType(DictionaryType.RYZT), "ZDMC", "ZDBM", false);
+                  zdDLL.GetListByType(DictionaryType.RYZT), "MC", "DM", false);
 
             DataTable dtHY = new GZ_ZD_HY().GetList("").Tables[0];
             WinformHelper.BindComboBox(SSHY,
@@ -70,7 +70,7 @@ namespace CYVEREL.DRAVOMEX.View.XT
             //技术职务类别
             DataTable dtJSZW = new GZ_ZD_ZJFL().GetList(string.Empty).Tables[0];
             WinformHelper.BindComboBox(DQZJFLBM,
-                   dtJSZW, "ZJFLMC", "ZJFLBM", true);
+                   dtJSZW, "ZJMC", "ZJBM", true);
             #endregion
             #region  是否离职
             LDBZ.Items.Add(new KeyValuePair<string, string>("0", "否"));
@@ -92,7 +92,7 @@ namespace CYVEREL.DRAVOMEX.View.XT
         {
           DataGridViewComboBoxColumn combox=(DataGridViewComboBoxColumn)dgv.Columns["DQZWBM"];
             WinformHelper.BindComboBox(combox,
-                 zwDT, "ZWMC", "ZWDM", false);
+                 zwDT, "ZWGZDYMC", "ZWGZDYBM", false);
             if (ZJBX=="0")
             {
                 combox.HeaderText = "（高职）任用前职务";
@@ -102,7 +102,7 @@ namespace CYVEREL.DRAVOMEX.View.XT
                 zwzj_combox.DataPropertyName = "ZJZWBM";
                 dgv.Columns.Insert(combox.Index, zwzj_combox);
                 WinformHelper.BindComboBox(zwzj_combox,
-                 zwDT, "ZWMC", "ZWDM", false);
+                 zwDT, "ZWGZDYMC", "ZWGZDYBM", false);
 
             }
         }
