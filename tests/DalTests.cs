@@ -116,7 +116,7 @@ namespace NB.Tests
                 Assert.Equal(new object[] { "张三丰", 8, 43, "03", "19800101" },
                     new object[] { updated.XM, updated.BY23, updated.RYID, updated.BZXZ_YBZXZ, updated.CSNY });
 
-                DataTable list = dal.GetList("DWBM='0001'").Tables[0];
+                DataTable list = dal.GetList("RYBM='000100001'").Tables[0];
                 Assert.Equal(new[] { "张三丰" }, list.Rows.Cast<DataRow>().Select(r => r["XM"].ToString()).ToArray());
 
                 Assert.True(dal.Delete("000100001", "0001"));

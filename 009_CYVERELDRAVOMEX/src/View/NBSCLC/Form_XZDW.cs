@@ -29,16 +29,15 @@ namespace CYVEREL.DRAVOMEX.View.NBSCLC
         private DataGridViewTextBoxColumn colSSQY;
         private DataGridViewComboBoxColumn colDWLB;
 
+        /// <summary>
+        /// 单位类别的名称（格中选的是名称），代码为其序号1..5
+        /// </summary>
+        private static readonly string[] DWLBMC = { "行政类", "公益一类", "公益二类", "经营类", "暂未明确类" };
+
         public Form_XZDW()
         {
             InitializeComponent();
-            colDWLB.DataSource = new[]
-            {
-                new { DM = "1", MC = "行政类" }, new { DM = "2", MC = "公益一类" }, new { DM = "3", MC = "公益二类" },
-                new { DM = "4", MC = "经营类" }, new { DM = "5", MC = "暂未明确类" }
-            };
-            colDWLB.ValueMember = "DM";
-            colDWLB.DisplayMember = "MC";
+            colDWLB.DataSource = DWLBMC;
             Load += Form_XZDW_Load;
         }
 
@@ -79,7 +78,7 @@ namespace CYVEREL.DRAVOMEX.View.NBSCLC
             dgvDW.Rows.Clear();
             foreach (CYVEREL.DRAVOMEX.Model.NB_DWXX m in dwList)
             {
-                dgvDW.Rows.Add(m.QYZT, m.DWBM, m.DWMC, m.SSQY, "12345".Contains(m.BY2) && m.BY2.Length == 1 ? m.BY2 : null);
+                dgvDW.Rows.Add(m.QYZT, m.DWBM, m.DWMC, m.SSQY, "12345".Contains(m.BY2) && m.BY2.Length == 1 ? DWLBMC[int.Parse(m.BY2) - 1] : null);
             }
             RefreshTJ();
         }
@@ -124,7 +123,8 @@ namespace CYVEREL.DRAVOMEX.View.NBSCLC
             {
                 DataGridViewRow row = dgvDW.Rows[i];
                 dwList[i].QYZT = Convert.ToBoolean(row.Cells[colXZ.Index].Value);
-                dwList[i].BY2 = Convert.ToString(row.Cells[colDWLB.Index].Value);
+                int at = Array.IndexOf(DWLBMC, row.Cells[colDWLB.Index].Value);
+                dwList[i].BY2 = at < 0 ? "" : (at + 1).ToString();
                 dwBll.Update(dwList[i]);
             }
             List<CYVEREL.DRAVOMEX.Model.NB_DWXX> xz = dwList.Where(m => m.QYZT).ToList();
