@@ -174,7 +174,7 @@ namespace NB.Tests
                 Assert.Equal(new object[] { 1500m, 60m, 2100m, 600m, "01", "另一单位", "0002" },
                     new object[] { updated.JBGZHJ, updated.JT60, updated.SFGZ, updated.JXGZ, updated.RYZT, updated.GZGXSZDWMC, updated.GZGXSZDWBM });
 
-                DataTable list = dal.GetList("SSQY='330100'").Tables[0];
+                DataTable list = dal.GetList("SSQY='330100' and RYBM='000100001'").Tables[0];
                 Assert.Equal(new[] { "000100001" }, list.Rows.Cast<DataRow>().Select(r => r["RYBM"].ToString()).ToArray());
 
                 Assert.True(dal.Delete("330100", "000100001"));

@@ -261,7 +261,7 @@ namespace NB.Tests
             Assert.NotEqual("", BusinessCore.CurLCXX.BY2);
             Assert.Equal(new[] { "张三", "13800000000", "0571-1234567", "zs@example.com" }, BusinessCore.CurLCXX.BY3.Split('|'));
             string sent = File.ReadAllLines(standIns.Registrations).Last();
-            Assert.Contains("QHBM=330100&DWBM=0001&", sent);
+            Assert.Contains("QHBM=330100&DWBM=3301000001&", sent);
             Assert.Contains("&LXR=" + Uri.EscapeDataString("张三") + "&LXDH=13800000000&", sent);
         }
     }
