@@ -41,7 +41,7 @@ namespace NB.Tests
                  "insert into GZ_ZD_GZSF(SFBM,SFMC) values ('21',N'事业职员')");
             foreach (string dw in new[] { "T901", "T902" })
             {
-                Exec("insert into GZ_DW_DWXX(SSQY,DWBM,DWMC,DWXZ) values ('339900',@DW,@DW,'2'); insert into GZ_DW_BMXX(BMBM,DWBM,BMMC) values ('01',@DW,N'办公室')",
+                Exec("insert into GZ_DW_DWXX(SSQY,DWBM,DWMC,DWXZ) values ('339900',@DW,@DW,'2'); insert into GZ_DW_BMXX(BMBM,DWBM,BMMC) values ('01',@DW,@DW)",
                     new SqlParameter("@DW", dw));
             }
             // Three people in T901 (the third has no base pay), two in T902, each paid every month of the year.
@@ -141,6 +141,7 @@ namespace NB.Tests
 
                 // The user lets the first two take part.
                 DataGridView people = Find<DataGridView>(form.GetContentControl(), "dgvRY");
+                Assert.Equal("T901", ((DataTable)people.DataSource).Rows[0]["BMBM"]); // its own unit's department 01, not the seed unit's
                 people.Rows[0].Cells["colSFCYTJ"].Value = true;
                 people.Rows[1].Cells["colSFCYTJ"].Value = true;
                 Assert.Equal(2, Query("select RYBM from NB_RYXX where TJND=@Y and SFCYTJ=1").Rows.Count);
@@ -163,6 +164,30 @@ namespace NB.Tests
                 Assert.Equal(2, Convert.ToInt32(gyyl["职工年末人数"]));
                 Assert.Equal(24000m, Convert.ToDecimal(gyyl["岗位工资"]));
                 Assert.Equal(1234.5m, Convert.ToDecimal(gyyl["国家统一的津贴补贴"]));
+                Assert.Contains("增长率(%)", new NBUtil().GetReport20(null).Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            }
+        }
+
+        // 按类型导入 reads the sheet through ExcelUtil: a blank cell beside a value stays empty.
+        [Fact]
+        public void AnImportedBlankCellTakesNoValueFromTheCellBeforeIt()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
+            var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.IRow row = book.CreateSheet().CreateRow(0);
+            row.CreateCell(0).SetCellValue(700d);
+            row.CreateCell(1);
+            using (FileStream fs = File.Create(path)) book.Write(fs);
+            try
+            {
+                using (var excel = new ExcelUtil(path))
+                {
+                    Assert.Equal(new object[] { "700", "" }, excel.GetFromSheet(0, 0, 0).Rows[0].ItemArray.Take(2));
+                }
+            }
+            finally
+            {
+                File.Delete(path);
             }
         }
 

@@ -39,7 +39,7 @@ namespace NB.Tests
                 MainForm.ExecuteSql(sql, ConfigurationManager.AppSettings["SC"]);
             }
             Exec("delete from NB_BBTJLCXX where TJND=@Y; delete from NB_MCDZB where BMLX in ('DWZXND','DWNDKH');" +
-                 "delete from GZ_RY_LSXX where RYBM like 'T8%'; delete from GZ_RY_DQXX where RYBM like 'T8%'; delete from GZ_RY_JBXX where RYBM like 'T8%';" +
+                 "delete from GZ_RY_LSXX where RYBM like 'T8%'; delete from GZ_RY_DQXX where RYBM like 'T8%'; delete from GZ_RY_ZW where RYBM like 'T8%'; delete from GZ_RY_JBXX where RYBM like 'T8%';" +
                  "delete from GZ_DW_DWXX where DWBM in (@DW,@DW2);" +
                  "insert into GZ_DW_DWXX(SSQY,DWBM,DWMC,DWZT,DWLX,YBDWLXDM) values (@QH,@DW,N'名册单位','1','30','21');" +
                  "insert into GZ_DW_DWXX(SSQY,DWBM,DWMC,DWZT,DWLX,YBDWLXDM) values (@QH,@DW2,N'机关单位','1','10','11')");
@@ -48,7 +48,8 @@ namespace NB.Tests
                 var p = new[] { new SqlParameter("@RYBM", rybm), new SqlParameter("@XM", xm), new SqlParameter("@DS", ds) };
                 Exec("insert into GZ_RY_JBXX(RYBM,DWBM,XM,SFZH,CJGZSJ,GZSFBM,RYZT,RYXH,SBZT,CSRQ,RYZTTZSJ,GSLDWBM,WGTS,WYWCGZNLS,WGQTSBNCJ)" +
                      " values (@RYBM,@DW,@XM,'33010019800101123X','200007','1','11',1,'1','19800101','',@DW,0,0,0);" +
-                     "insert into GZ_RY_DQXX(SSQY,RYBM,DWBM,RYZT,DQGWDM,GW,ZWDYBM,DQGJGZSJ) values (@QH,@RYBM,@DW,'11','',3,'22','201501')", p);
+                     "insert into GZ_RY_DQXX(SSQY,RYBM,DWBM,RYZT,DQGWDM,GW,ZWDYBM,DQGJGZSJ) values (@QH,@RYBM,@DW,'11','',3,'22','201501');" +
+                     "insert into GZ_RY_ZW(ZWJLLSH,RYBM,RYZT,ZWDYBM,GW,KSSJ) values (@RYBM,@RYBM,'1','22',3,'20150101')", p);
                 for (int month = 1; month <= 12; month++)
                 {
                     Exec("insert into GZ_RY_LSXX(SSQY,TJYF,RYBM,DWBM,RYZT,CXND,DSM,DPMDFV,JBGZSJFXS) values (@QH,@TJYF,@RYBM,@DW,'11',@TJYF,@DS,200,1)",
@@ -199,6 +200,7 @@ namespace NB.Tests
                 Assert.Equal("33010019800101123X", row.GetCell(73).StringCellValue);
                 Assert.Equal((DateTime.Now.Year - 2000 + 1).ToString(), row.GetCell(6).StringCellValue); // years of work
                 Assert.Equal("专技十一级岗位", row.GetCell(7).StringCellValue);
+                Assert.Equal("2015-01-01", row.GetCell(9).StringCellValue);               // in the post since
                 Assert.Equal(12d, row.GetCell(12).NumericCellValue);                        // months of the year
                 Assert.Equal(ds * 12, row.GetCell(14).NumericCellValue);                    // the year's pay
                 Assert.Equal(ds * 12 / 10, row.GetCell(15).NumericCellValue);

@@ -586,7 +586,7 @@ namespace SqlServerStandIn
             using var r = cmd.ExecuteReader();
             do
             {
-                if (r.FieldCount > 0) Result(r);
+                if (r.FieldCount > 0) Result(r, sql);
                 else if (curCmd != 0xC1) Done(r.RecordsAffected, curCmd);
             } while (r.NextResult());
         }
@@ -604,7 +604,7 @@ namespace SqlServerStandIn
             return (schema.Rows[i]["BaseTableName"] as string, schema.Rows[i]["BaseColumnName"] as string);
         }
 
-        void Result(SqliteDataReader r)
+        void Result(SqliteDataReader r, string sql)
         {
             DataTable schema = null;
             var cols = new List<ColumnInfo>();
@@ -630,7 +630,8 @@ namespace SqlServerStandIn
                 if (c == null)
                 {
                     c = new ColumnInfo { Type = (Wire)(-1), Expression = true };
-                    if (!Regex.IsMatch(name, @"^[\p{L}_][\p{L}\p{N}_@#$]*$")) name = "";
+                    // an unaliased expression has no name; an alias (quoted when not an identifier) keeps its own
+                    if (!Regex.IsMatch(name, @"^[\p{L}_][\p{L}\p{N}_@#$]*$") && !sql.Contains("\"" + name.Replace("\"", "\"\"") + "\"")) name = "";
                 }
                 c.Name = name;
                 cols.Add(c);

@@ -457,13 +457,13 @@ namespace CYVEREL.DRAVOMEX.Common
                     DataRow dataRow = dt.NewRow();
                     dtColumnIndex = 0;
                     IsNoneRow = true;
-                    objTemp = string.Empty;
                     //  计算列内容
                     for (int j = startColumn; j <= columnCount; j++)
                     {
                         ICell cell = sheetRow.GetCell(j);
                         if (cell == null) continue;
                         dtColumnIndex = j - startColumn;
+                        objTemp = string.Empty;
                         //   获得列类型
                         switch (cell.CellType)
                         {

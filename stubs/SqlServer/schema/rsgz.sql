@@ -160,7 +160,8 @@ CREATE TABLE GZ_RY_ZW (
     DRQDWXZ nvarchar(100), DRQDWMC nvarchar(100), DRQZWZJGWJSDJ nvarchar(100), DRQRZSJ nvarchar(100),
     DRQSFTYZGBMNZR nvarchar(100), BJSJ nvarchar(100), BY11 nvarchar(100), BY12 nvarchar(100),
     BY13 nvarchar(100), BY14 nvarchar(100), BY15 nvarchar(100), BY16 nvarchar(100), BY17 nvarchar(100),
-    BY18 nvarchar(100), BY19 nvarchar(100), BY20 nvarchar(100), PRIMARY KEY (ZWJLLSH));
+    BY18 nvarchar(100), BY19 nvarchar(100), BY20 nvarchar(100), RYZT nvarchar(2), ZWDYBM nvarchar(6), GW smallint,
+    KSSJ nvarchar(8), PRIMARY KEY (ZWJLLSH));
 CREATE TABLE GZ_RY_NDMBKHJ (
     NIAND nvarchar(4) NOT NULL, DWBM nvarchar(10) NOT NULL, YSDWBM nvarchar(100), RYBM nvarchar(16) NOT NULL,
     GZSFBM nvarchar(2), KHJGBM nvarchar(100), ZWGWGZ decimal(18,2), JBJSDJGZ decimal(18,2),

@@ -66,7 +66,7 @@ namespace CYVEREL.DRAVOMEX.View.NBSCLC
             foreach (var row in source)
             {
                 string sex = DAL_ZDXX.GetListByType(DictionaryType.XBDM).Select("DM='" + row.SEX + "'").FirstOrDefault()[1].ToString();
-                string dwmc = new GZ_DW_BMXX().GetAllList().Tables[0].Select("BMBM='" + row.BMBM + "'").FirstOrDefault()["BMMC"].ToString();
+                string dwmc = new GZ_DW_BMXX().GetAllList().Tables[0].Select("BMBM='" + row.BMBM + "' and DWBM='" + row.DWBM + "'").FirstOrDefault()["BMMC"].ToString();
                 string mz = DAL_ZDXX.GetListByType(DictionaryType.MZDM).Select("DM='" + row.MZ + "'").FirstOrDefault()[1].ToString();
                 string gzsf = new GZ_ZD_GZSF().GetAllList().Tables[0].Select("SFBM='" + row.GZSFBM + "'").FirstOrDefault()["SFMC"].ToString();
                 string sshymc = "";
