@@ -81,7 +81,7 @@ namespace NB.Tests
         }
 
         // The flow row of the year as MainForm.LoadFlow adds it, and the flow window on it.
-        static LCDH_Form OpenFlow(int lcjd)
+        internal static LCDH_Form OpenFlow(int lcjd)
         {
             new CYVEREL.DRAVOMEX.BLL.NB_BBTJLCXX().Add(new CYVEREL.DRAVOMEX.Model.NB_BBTJLCXX
             {
@@ -94,12 +94,12 @@ namespace NB.Tests
             return form;
         }
 
-        static T Find<T>(System.Windows.Forms.Control parent, string name) where T : System.Windows.Forms.Control
+        internal static T Find<T>(System.Windows.Forms.Control parent, string name) where T : System.Windows.Forms.Control
         {
             return (T)parent.Controls.Find(name, true).Single();
         }
 
-        static void Click(System.Windows.Forms.Control parent, string button)
+        internal static void Click(System.Windows.Forms.Control parent, string button)
         {
             Find<Button>(parent, button).PerformClick();
             Application.DoEvents();

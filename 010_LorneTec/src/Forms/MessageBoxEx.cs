@@ -56,11 +56,11 @@ namespace LorneTec.Forms
 
             Label lblMsg = new Label();
             lblMsg.BackColor = Color.Transparent;
-            lblMsg.AutoSize = true;
             lblMsg.MaximumSize = new Size(320, 0);
             lblMsg.Location = new Point(64, 56);
             lblMsg.Text = msg;
-            Size textSize = lblMsg.GetPreferredSize(new Size(320, 0));
+            Size textSize = TextRenderer.MeasureText(msg, lblMsg.Font, new Size(320, 0), TextFormatFlags.WordBreak);
+            lblMsg.Size = textSize;
 
             DialogResult[] results = GetResults(buttons);
             int height = Math.Max(textSize.Height, 32) + 110;

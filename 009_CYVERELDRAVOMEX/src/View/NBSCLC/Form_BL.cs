@@ -272,6 +272,7 @@ namespace CYVEREL.DRAVOMEX.View.NBSCLC
             this.panelBottom.Controls.Add(NewButton("btnPLSZBZ", "批量设置标准", 12, (s, e) => new Form_PLSZBZ().ShowDialog(this)));
             this.panelBottom.Controls.Add(NewButton("btnPLGXDWNDKH", "单位年度考核", 112, (s, e) => new Form_PLGXDWNDKH().ShowDialog(this)));
             this.panelBottom.Dock = DockStyle.Bottom;
+            this.panelBottom.Location = new Point(0, 534);
             this.panelBottom.Name = "panelBottom";
             this.panelBottom.Size = new Size(1008, 44);
             // 
@@ -281,8 +282,10 @@ namespace CYVEREL.DRAVOMEX.View.NBSCLC
             this.dgvRY.AllowUserToDeleteRows = false;
             this.dgvRY.BackgroundColor = Color.White;
             this.dgvRY.Dock = DockStyle.Fill;
+            this.dgvRY.Location = new Point(0, 40);
             this.dgvRY.Name = "dgvRY";
             this.dgvRY.RowHeadersVisible = false;
+            this.dgvRY.Size = new Size(1008, 494);
             // 
             // Form_BL
             // 

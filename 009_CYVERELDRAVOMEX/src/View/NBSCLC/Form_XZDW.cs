@@ -189,6 +189,7 @@ namespace CYVEREL.DRAVOMEX.View.NBSCLC
             this.panelBottom.Controls.Add(this.btnSY);
             this.panelBottom.Controls.Add(this.btnXYB);
             this.panelBottom.Dock = DockStyle.Bottom;
+            this.panelBottom.Location = new Point(0, 534);
             this.panelBottom.Name = "panelBottom";
             this.panelBottom.Size = new Size(1008, 44);
             // 
@@ -233,8 +234,10 @@ namespace CYVEREL.DRAVOMEX.View.NBSCLC
             this.dgvDW.BackgroundColor = Color.White;
             this.dgvDW.Columns.AddRange(new DataGridViewColumn[] { this.colXZ, this.colDWBM, this.colDWMC, this.colSSQY, this.colDWLB });
             this.dgvDW.Dock = DockStyle.Fill;
+            this.dgvDW.Location = new Point(0, 40);
             this.dgvDW.Name = "dgvDW";
             this.dgvDW.RowHeadersVisible = false;
+            this.dgvDW.Size = new Size(1008, 494);
             this.dgvDW.CurrentCellDirtyStateChanged += new EventHandler(this.dgvDW_CurrentCellDirtyStateChanged);
             this.dgvDW.CellValueChanged += new DataGridViewCellEventHandler(this.dgvDW_CellValueChanged);
             // 

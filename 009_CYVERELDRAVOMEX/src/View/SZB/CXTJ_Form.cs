@@ -173,6 +173,7 @@ namespace CYVEREL.DRAVOMEX.View.SZB
             this.dgv1.Columns[0].Width = 60;
             this.dgv1.Columns[1].Width = 220;
             this.dgv1.Dock = DockStyle.Left;
+            this.dgv1.Location = new Point(0, 40);
             this.dgv1.MultiSelect = false;
             this.dgv1.Name = "dgv1";
             this.dgv1.ReadOnly = true;
@@ -186,9 +187,11 @@ namespace CYVEREL.DRAVOMEX.View.SZB
             this.dgv2.AllowUserToDeleteRows = false;
             this.dgv2.BackgroundColor = Color.White;
             this.dgv2.Dock = DockStyle.Fill;
+            this.dgv2.Location = new Point(300, 40);
             this.dgv2.Name = "dgv2";
             this.dgv2.ReadOnly = true;
             this.dgv2.RowHeadersVisible = false;
+            this.dgv2.Size = new Size(708, 494);
             // 
             // panelBottom
             // 
@@ -196,6 +199,7 @@ namespace CYVEREL.DRAVOMEX.View.SZB
             this.panelBottom.Controls.Add(this.btnJS);
             this.panelBottom.Controls.Add(this.btnSY);
             this.panelBottom.Dock = DockStyle.Bottom;
+            this.panelBottom.Location = new Point(0, 534);
             this.panelBottom.Name = "panelBottom";
             this.panelBottom.Size = new Size(1008, 44);
             // 
