@@ -2,7 +2,8 @@
  * Tests of the updater (011): a package made here is applied to an installed copy of the program
  * through NB.IUpdate's own start (Program.Main with the packed argument string, local mode) in an
  * application domain of its own, whose folder and config are those of the installed program; the
- * database is a fresh SQL Server stand-in. Message boxes are read and closed as a user would.
+ * database is a fresh SQL Server stand-in, and the program's own version read follows the update.
+ * Message boxes are read and closed as a user would.
  */
 using System;
 using System.Collections.Generic;
@@ -40,8 +41,7 @@ namespace NB.Tests
                 Assert.Contains("升级成功。", msgs);
                 Assert.Equal(new[] { "new" }, s.Query("select V from " + s.Table).ToArray());
                 Assert.Equal("program v2", File.ReadAllText(Path.Combine(s.ProgramDir, "lib", "part.txt")));
-                Assert.Equal(new[] { "20240601|20240601|2.0.0|2.0.0.1" },
-                    s.Query("select SJKBB, SJBSJ, RJBBH, SJBBB from GZ_CZ_RJBBKZ where ID=" + s.Id).ToArray());
+                Assert.Equal("20240601|20240601|2.0.0|2.0.0.1", s.ProgramVersion());
                 string config = File.ReadAllText(Path.Combine(s.ProgramDir, Program + ".exe.config"));
                 Assert.Contains("key=\"TestKey\" value=\"new\"", config);
                 Assert.DoesNotContain("key=\"TestKey\" value=\"old\"", config);
@@ -60,7 +60,7 @@ namespace NB.Tests
                 Assert.Contains("非本地区升级包，无法升级", msgs);
                 Assert.Empty(s.Query("select V from " + s.Table));
                 Assert.False(File.Exists(Path.Combine(s.ProgramDir, "lib", "part.txt")));
-                Assert.Equal(new[] { "20240101" }, s.Query("select SJKBB from GZ_CZ_RJBBKZ where ID=" + s.Id).ToArray());
+                Assert.Equal(new[] { "20240101" }, s.Query("select SJKBB from NB_CZ_RJBBKZ where ID=" + s.Id).ToArray());
             }
         }
 
@@ -83,8 +83,12 @@ namespace NB.Tests
                     "    <add key=\"TZBBS\" value=\"1\" />\n    <add key=\"TestKey\" value=\"old\" />\n  </appSettings>\n</configuration>\n");
                 File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "NB.IUpdate.exe.config"), Path.Combine(ProgramDir, "NB.IUpdate.exe.config"));
                 Exec("create table " + Table + " (V nvarchar(10))");
-                Exec("insert into GZ_CZ_RJBBKZ (XTBM, SSQY, RJBBH, SJKBB, SJBSJ) values ('UPDTEST', '" + ssqy + "', '1.0.0', '20240101', '20240101')");
-                Id = Query("select max(ID) from GZ_CZ_RJBBKZ").Single();
+                foreach (string sql in File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CreateRSB.txt")).Split('^'))
+                {
+                    CYVEREL.DRAVOMEX.View.MainForm.ExecuteSql(sql, Conn);
+                }
+                Exec("insert into NB_CZ_RJBBKZ (XTBM, SSQY, RJBBH, SJKBB, SJBSJ) values ('UPDTEST', '" + ssqy + "', '1.0.0', '20240101', '20240101')");
+                Id = Query("select max(ID) from NB_CZ_RJBBKZ").Single();
             }
 
             /// <summary>A package as the README makes it: one script older than the database, one newer, a program file and a config change.</summary>
@@ -128,6 +132,24 @@ namespace NB.Tests
                 }
             }
 
+            /// <summary>The program's own version read (MainForm.CheckUpdate's), with the installed program's config.</summary>
+            public string ProgramVersion()
+            {
+                AppDomain domain = AppDomain.CreateDomain("program", null, new AppDomainSetup
+                {
+                    ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
+                    ConfigurationFile = Path.Combine(ProgramDir, Program + ".exe.config"),
+                });
+                try
+                {
+                    return ((VersionRead)domain.CreateInstanceAndUnwrap(typeof(VersionRead).Assembly.FullName, typeof(VersionRead).FullName)).Read();
+                }
+                finally
+                {
+                    AppDomain.Unload(domain);
+                }
+            }
+
             public List<string> Query(string sql)
             {
                 var list = new List<string>();
@@ -161,6 +183,15 @@ namespace NB.Tests
             public void Dispose()
             {
                 Directory.Delete(Dir, true);
+            }
+        }
+
+        public class VersionRead : MarshalByRefObject
+        {
+            public string Read()
+            {
+                var v = new CYVEREL.DRAVOMEX.BLL.NB_CZ_RJBBKZ().GetModel(CYVEREL.DRAVOMEX.View.MainForm.GetMaxValue("SJKBB", "NB_CZ_RJBBKZ", ""));
+                return string.Join("|", v.SJKBB, v.SJBSJ, v.RJBBH, v.SJBBB);
             }
         }
 

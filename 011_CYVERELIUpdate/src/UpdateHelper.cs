@@ -1,9 +1,9 @@
 /*
  * Shared state of the updater: Program fills it from the registry, a folder dialog or the packed
  * argument string, and UpdateForm reads and updates it while it applies a package. It also holds the
- * few database calls the update needs: the software-version row GZ_CZ_RJBBKZ, the unit row
- * GZ_DW_DWZC and the SQL scripts of a package, all run through the installed program's connection
- * string.
+ * few database calls the update needs: the software-version row NB_CZ_RJBBKZ (the one the program
+ * reads), the unit row GZ_DW_DWZC and the SQL scripts of a package, all run through the installed
+ * program's connection string.
  */
 using System;
 using System.Collections.Generic;
@@ -113,7 +113,7 @@ namespace CYVEREL.IUpdate
         /// </summary>
         public static void UpdateSJKBBSJ(string sjkbb)
         {
-            SqlHelper.ExecuteSql("update GZ_CZ_RJBBKZ set SJKBB=@SJKBB where ID=(select max(ID) from GZ_CZ_RJBBKZ)", connectonstring,
+            SqlHelper.ExecuteSql("update NB_CZ_RJBBKZ set SJKBB=@SJKBB where ID=(select max(ID) from NB_CZ_RJBBKZ)", connectonstring,
                 new SqlParameter("@SJKBB", sjkbb));
         }
 
@@ -122,7 +122,7 @@ namespace CYVEREL.IUpdate
         /// </summary>
         public static void UpdateRJBB()
         {
-            SqlHelper.ExecuteSql("update GZ_CZ_RJBBKZ set RJBBH=@RJBBH,SJBBB=@SJBBB,SJBSJ=@SJBSJ,BXSJSJ=@BXSJSJ where ID=(select max(ID) from GZ_CZ_RJBBKZ)", connectonstring,
+            SqlHelper.ExecuteSql("update NB_CZ_RJBBKZ set RJBBH=@RJBBH,SJBBB=@SJBBB,SJBSJ=@SJBSJ,BXSJSJ=@BXSJSJ where ID=(select max(ID) from NB_CZ_RJBBKZ)", connectonstring,
                 new SqlParameter("@RJBBH", version ?? ""),
                 new SqlParameter("@SJBBB", SJBversion ?? ""),
                 new SqlParameter("@SJBSJ", time ?? ""),
@@ -134,7 +134,7 @@ namespace CYVEREL.IUpdate
         /// </summary>
         public static GZ_CZ_RJBBKZ RJBBKZGetModel()
         {
-            DataRow row = FirstRow("select top 1 * from GZ_CZ_RJBBKZ order by ID desc");
+            DataRow row = FirstRow("select top 1 * from NB_CZ_RJBBKZ order by ID desc");
             if (row == null)
             {
                 return null;

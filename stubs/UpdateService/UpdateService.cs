@@ -2,7 +2,9 @@
 // version check (POST <base>syssjbb?ssqy=..&cxmc=..) from a version file of name=value lines, in
 // the shape MainForm.CheckUpdate cuts apart: 26 characters of envelope with ':' at index 12, one
 // table of one row, and a closing brace; ',' and ':' inside values go as full-width '，' '：',
-// which the caller turns back. Usage: UpdateService <port> [version file]
+// which the caller turns back. Given a package folder, it also serves the files in it (GET
+// <any path>/<file name>) and announces as SJBDX the real size of the file SJBLJ names there.
+// Usage: UpdateService <port> [version file] [package folder]
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -18,6 +20,7 @@ class UpdateService
     {
         int port = args.Length > 0 ? int.Parse(args[0]) : 18003;
         string file = args.Length > 1 ? args[1] : Path.Combine(AppContext.BaseDirectory, "version.txt");
+        string packages = args.Length > 2 ? args[2] : null;
         HttpListener listener = new HttpListener();
         listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
         listener.Start();
@@ -25,29 +28,46 @@ class UpdateService
         while (true)
         {
             HttpListenerContext context = listener.GetContext();
-            string body = "";
+            if (context.Response.StatusCode != 200)
+            {
+                // the listener has already answered and closed it (411: a POST without Content-Length)
+                Console.WriteLine(context.Request.HttpMethod + " " + context.Request.Url.PathAndQuery + " -> " + context.Response.StatusCode);
+                continue;
+            }
+            byte[] bytes = new byte[0];
+            string package = packages == null ? null : Path.Combine(packages, Path.GetFileName(context.Request.Url.AbsolutePath));
             if (context.Request.Url.AbsolutePath.TrimEnd('/').EndsWith("/syssjbb"))
             {
-                body = Answer(file, context.Request.QueryString["ssqy"] ?? "");
+                bytes = Encoding.UTF8.GetBytes(Answer(file, context.Request.QueryString["ssqy"] ?? "", packages));
+                context.Response.ContentType = "application/json; charset=utf-8";
+            }
+            else if (package != null && File.Exists(package))
+            {
+                bytes = File.ReadAllBytes(package);
+                context.Response.ContentType = "application/octet-stream";
             }
             else
             {
                 context.Response.StatusCode = 404;
             }
             Console.WriteLine(context.Request.HttpMethod + " " + context.Request.Url.PathAndQuery + " -> " + context.Response.StatusCode);
-            byte[] bytes = Encoding.UTF8.GetBytes(body);
-            context.Response.ContentType = "application/json; charset=utf-8";
+            context.Response.ContentLength64 = bytes.Length;
             context.Response.OutputStream.Write(bytes, 0, bytes.Length);
             context.Response.Close();
         }
     }
 
-    static string Answer(string file, string ssqy)
+    static string Answer(string file, string ssqy, string packages)
     {
         Dictionary<string, string> values = File.ReadAllLines(file)
             .Where(l => l.Contains('=') && !l.TrimStart().StartsWith("#"))
             .ToDictionary(l => l.Substring(0, l.IndexOf('=')).Trim(), l => l.Substring(l.IndexOf('=') + 1).Trim());
         values["SSQY"] = ssqy;
+        string package = packages != null && values.ContainsKey("SJBLJ") ? Path.Combine(packages, Path.GetFileName(values["SJBLJ"])) : "";
+        if (File.Exists(package))
+        {
+            values["SJBDX"] = new FileInfo(package).Length.ToString();
+        }
         if (!values.ContainsKey("ID"))
         {
             values["ID"] = "1";

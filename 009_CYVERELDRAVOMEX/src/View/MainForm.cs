@@ -84,6 +84,10 @@ namespace CYVEREL.DRAVOMEX.View
 
                 //加载流程
                 CheckUpdate(TJKJ_enum.人社部);
+                if (IsDisposed) // the updater was started and Application.Exit closed the window
+                {
+                    return;
+                }
                 execSql2();
                 tjzd();
                 LoadFlow(TJKJ_enum.人社部);
@@ -126,6 +130,10 @@ namespace CYVEREL.DRAVOMEX.View
                 }
                 //加载流程
                 CheckUpdate(TJKJ_enum.组织部);
+                if (IsDisposed) // the updater was started and Application.Exit closed the window
+                {
+                    return;
+                }
                 execSql();
                 tjzd();
                 LoadFlow(TJKJ_enum.组织部);
@@ -856,7 +864,7 @@ namespace CYVEREL.DRAVOMEX.View
                             if (result2)
                             {
 
-                                var start = model.SJBLJ + @"\" + model.SSQY + @"\" + model.SJBSJ + @"\" + SJ.SJKBB + @"\" + GalneLio.DEncrypt.Decrypt(connectstr) + @"\" + RegInfo.QH + @"\" + jdg1.ToString() + @"\" + jdg2.ToString() + @"\" + model.SJBDX.ToString() + @"\" + model.BXSJSJ + @"\" + model.SJBBB + @"\" + model.RJBBH;
+                                var start = "\"" + model.SJBLJ + "|False|" + model.SSQY + "|" + model.SJBSJ + "|" + SJ.SJKBB + "|" + GalneLio.DEncrypt.Decrypt(connectstr) + "|" + RegInfo.QH + "|||" + jdg1.ToString() + "|" + jdg2.ToString() + "|" + model.SJBDX.ToString() + "|" + model.BXSJSJ + "|" + model.SJBBB + "|" + model.RJBBH + "\"";
 
                                 System.Diagnostics.Process.Start(AppPath, start);
                                 System.Windows.Forms.Application.Exit();
@@ -875,7 +883,7 @@ namespace CYVEREL.DRAVOMEX.View
         {
             get
             {
-                return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UpdateDSYSY.exe");
+                return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "NB.IUpdate.exe");
             }
         }
 
