@@ -113,10 +113,16 @@ namespace GalneLio
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static byte[] Decrypt(byte[] encrypted, byte[] key)
         {
-            System.Security.Cryptography.TripleDESCryptoServiceProvider tripleDESCryptoServiceProvider = new System.Security.Cryptography.TripleDESCryptoServiceProvider();
-            tripleDESCryptoServiceProvider.Key = MakeMD5(key);
-            tripleDESCryptoServiceProvider.Mode = System.Security.Cryptography.CipherMode.ECB;
-            byte[] result = tripleDESCryptoServiceProvider.CreateDecryptor().TransformFinalBlock(encrypted, 0, encrypted.Length);
+            byte[] result;
+            using (System.Security.Cryptography.TripleDESCryptoServiceProvider tripleDESCryptoServiceProvider = new System.Security.Cryptography.TripleDESCryptoServiceProvider())
+            {
+                tripleDESCryptoServiceProvider.Key = MakeMD5(key);
+                tripleDESCryptoServiceProvider.Mode = System.Security.Cryptography.CipherMode.ECB;
+                using (System.Security.Cryptography.ICryptoTransform transform = tripleDESCryptoServiceProvider.CreateDecryptor())
+                {
+                    result = transform.TransformFinalBlock(encrypted, 0, encrypted.Length);
+                }
+            }
             return result;
         }
 
@@ -167,10 +173,15 @@ namespace GalneLio
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static byte[] Encrypt(byte[] original, byte[] key)
         {
-            System.Security.Cryptography.TripleDESCryptoServiceProvider tripleDESCryptoServiceProvider = new System.Security.Cryptography.TripleDESCryptoServiceProvider();
-            tripleDESCryptoServiceProvider.Key = MakeMD5(key);
-            tripleDESCryptoServiceProvider.Mode = System.Security.Cryptography.CipherMode.ECB;
-            return tripleDESCryptoServiceProvider.CreateEncryptor().TransformFinalBlock(original, 0, original.Length);
+            using (System.Security.Cryptography.TripleDESCryptoServiceProvider tripleDESCryptoServiceProvider = new System.Security.Cryptography.TripleDESCryptoServiceProvider())
+            {
+                tripleDESCryptoServiceProvider.Key = MakeMD5(key);
+                tripleDESCryptoServiceProvider.Mode = System.Security.Cryptography.CipherMode.ECB;
+                using (System.Security.Cryptography.ICryptoTransform transform = tripleDESCryptoServiceProvider.CreateEncryptor())
+                {
+                    return transform.TransformFinalBlock(original, 0, original.Length);
+                }
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -895,7 +906,7 @@ namespace GalneLio
             string[] digitCodes = IdDigitCodes;
             int length = 0;
             length = eData.Length;
-            if (length > 0)
+            if (length > 0 && length <= positionCodes.Length)
             {
                 string dataText = string.Empty;
                 dataText = eData;
