@@ -146,7 +146,7 @@ namespace CYVEREL.CommonBLL
                 return false;
             }
 
-            dwChuliResult = _axAnyPDFActiveX.AddMultiSign((int)pageType, 1, 0, position < 0 ? -1 : position, 4, "");
+            dwChuliResult = _axAnyPDFActiveX.AddMultiSign((int)pageType, 1, 0, position < 0 ? -1 : position, Split, "");
             return dwChuliResult != 0 ? false : true;
         }
 
