@@ -176,7 +176,7 @@ namespace CYVEREL.CommonBLL
         {
             if (!IsAllowLess)
             {
-                if (Wscale == 1 || Wscale == 1)
+                if (Wscale == 1 || Hscale == 1)
                 {
                     return new List<controlRect>();
                 }
