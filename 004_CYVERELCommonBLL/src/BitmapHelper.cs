@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Drawing;
+using System.Drawing.Imaging;
 
 namespace CYVEREL.CommonBLL
 {
@@ -17,7 +18,10 @@ namespace CYVEREL.CommonBLL
             try
             {
                 stream = new MemoryStream(Bytes);
-                return new Bitmap((Image)new Bitmap(stream));
+                using (Bitmap source = new Bitmap(stream))
+                {
+                    return new Bitmap((Image)source);
+                }
             }
             catch (ArgumentNullException ex)
             {
@@ -47,7 +51,7 @@ namespace CYVEREL.CommonBLL
             try
             {
                 ms = new MemoryStream();
-                Bitmap.Save(ms, Bitmap.RawFormat);
+                Bitmap.Save(ms, Bitmap.RawFormat.Equals(ImageFormat.MemoryBmp) ? ImageFormat.Png : Bitmap.RawFormat);
                 byte[] byteImage = new Byte[ms.Length];
                 byteImage = ms.ToArray();
                 return byteImage;

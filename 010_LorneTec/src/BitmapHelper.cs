@@ -6,6 +6,7 @@
  */
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 
 namespace LorneTec
@@ -52,7 +53,7 @@ namespace LorneTec
                 myMemoryStream = new MemoryStream();
                 // RawFormat keeps the encoding the bitmap was loaded with, so a PNG source gives
                 // PNG bytes.
-                Bitmap.Save(myMemoryStream, Bitmap.RawFormat);
+                Bitmap.Save(myMemoryStream, Bitmap.RawFormat.Equals(ImageFormat.MemoryBmp) ? ImageFormat.Png : Bitmap.RawFormat);
                 return myMemoryStream.ToArray();
             }
             catch (ArgumentNullException ex)
