@@ -269,18 +269,30 @@ namespace CYVEREL.CommonBLL
         /// </summary>
         public static void TreeViewAfterCheck(object sender, TreeViewEventArgs e)
         {
-            if (e.Node.Checked)
+            if (inTreeViewAfterCheck)
+                return;
+            inTreeViewAfterCheck = true;
+            try
             {
-                CheckAllChild(e.Node);
-                CheckAllParent(e.Node);
+                if (e.Node.Checked)
+                {
+                    CheckAllChild(e.Node);
+                    CheckAllParent(e.Node);
+                }
+                else
+                {
+                    UnCheckAllChild(e.Node);
+                    UnCheckAllParent(e.Node);
+                }
             }
-            else
+            finally
             {
-                UnCheckAllChild(e.Node);
-                UnCheckAllParent(e.Node);
+                inTreeViewAfterCheck = false;
             }
 
         }
+
+        private static bool inTreeViewAfterCheck;
 
         /// <summary>
         /// 公共函数选择父节点
@@ -590,11 +602,11 @@ namespace CYVEREL.CommonBLL
             dt.Columns.Add("Text");
             DataRow dr = dt.NewRow();
             dr["Value"] = "15";
-            dr["Text"] = "合并税种";
+            dr["Text"] = "疑难户——正常";
             dt.Rows.Add(dr);
             dr = dt.NewRow();
             dr["Value"] = "56";
-            dr["Text"] = "单一税种";
+            dr["Text"] = "疑难户——停业";
             dt.Rows.Add(dr);
             BindComboBox(cbox, dt, "Text", "Value", kbh);
         }
@@ -611,11 +623,11 @@ namespace CYVEREL.CommonBLL
             dt.Columns.Add("Text");
             DataRow dr = dt.NewRow();
             dr["Value"] = "15";
-            dr["Text"] = "合并税种";
+            dr["Text"] = "疑难户——正常";
             dt.Rows.Add(dr);
             dr = dt.NewRow();
             dr["Value"] = "56";
-            dr["Text"] = "单一税种";
+            dr["Text"] = "疑难户——停业";
             dt.Rows.Add(dr);
             BindComboBox(cbox, dt, "Text", "Value", kbh, dgvs);
         }
