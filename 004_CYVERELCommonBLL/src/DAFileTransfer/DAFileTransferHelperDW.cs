@@ -32,6 +32,7 @@ namespace CYVEREL.CommonBLL.DAFileTransfer
                 if (!CheckNet(url))
                 {
                     SystemLogHelper.WriteSystemActionExceptionLog(dwbm, dalbbm, "档案", "当前WCF连接不可用:" + url);
+                    ServiceBroker.DisposeService<IFilesLoadDW>(client);
                     return result;
                 }
                 string currtime = System.DateTime.Now.ToString("yyyyMMddHHmmss");
@@ -344,8 +345,9 @@ namespace CYVEREL.CommonBLL.DAFileTransfer
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                SystemLogHelper.WriteSystemActionExceptionLog(dwbm, string.Empty, "档案", "单位区域变更异常:" + ex.Message + @"StackTrace:" + ex.StackTrace);
             }
             finally
             {
