@@ -50,6 +50,7 @@ namespace CYVEREL.CommonBLL.DAFileTransfer
 
                 if (CheckNet(Url) == false)
                 {
+                    ServiceBroker.DisposeService<IFilesLoadRSJ>(service);
                     return isUpLoaded;
                 }
 
@@ -290,7 +291,7 @@ namespace CYVEREL.CommonBLL.DAFileTransfer
             }
             catch (Exception e)
             {
-
+                SystemLogHelper.WriteSystemActionExceptionLog(dwbm, string.Empty, "离线九大下载档案附件异常", "异常信息：" + e.Message + "堆栈异常：" + e.StackTrace);
             }
             finally
             {
@@ -405,7 +406,7 @@ namespace CYVEREL.CommonBLL.DAFileTransfer
             }
             catch (Exception e)
             {
-
+                SystemLogHelper.WriteSystemActionExceptionLog(dwbm, string.Empty, "九大更改登录区域异常", "异常信息：" + e.Message + "堆栈异常：" + e.StackTrace);
             }
             finally
             {
