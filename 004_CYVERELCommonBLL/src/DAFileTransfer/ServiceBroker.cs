@@ -27,6 +27,7 @@ namespace CYVEREL.CommonBLL.DAFileTransfer
                 catch
                 {
                     //防止客户端无法释放
+                    obj.Abort();
                 }
             }
         }
@@ -64,7 +65,17 @@ namespace CYVEREL.CommonBLL.DAFileTransfer
             }
             EndpointAddress address=new EndpointAddress(url);
             var CF =  new ChannelFactory<T>(CreateBinding(bing), address);
-            return CF.CreateChannel();
+            T channel = CF.CreateChannel();
+            ICommunicationObject obj = channel as ICommunicationObject;
+            if (obj != null)
+            {
+                obj.Closed += (s, e) =>
+                {
+                    try { CF.Close(); }
+                    catch { CF.Abort(); }
+                };
+            }
+            return channel;
         }
 
         private static Binding CreateBinding(string binding)

@@ -59,7 +59,17 @@ namespace CYVEREL.CommonBLL.FileTransfer
 
             EndpointAddress address = new EndpointAddress(url);
             ChannelFactory<T> channelFactories = new ChannelFactory<T>(CreateBinding(bing), address);
-            return channelFactories.CreateChannel();
+            T channel = channelFactories.CreateChannel();
+            ICommunicationObject client = channel as ICommunicationObject;
+            if (client != null)
+            {
+                client.Closed += (s, e) =>
+                {
+                    try { channelFactories.Close(); }
+                    catch { channelFactories.Abort(); }
+                };
+            }
+            return channel;
         }
 
         /// <summary>
