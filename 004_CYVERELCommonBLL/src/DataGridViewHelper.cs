@@ -97,8 +97,10 @@ namespace CYVEREL.CommonBLL
                     WinformHelper.ShowMessageWarning("未搜索到您请求的数据！", null);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                curRowIndex = 0;
+                WinformHelper.ShowMessageWarning(ex.Message, null);
             }
             finally
             {
