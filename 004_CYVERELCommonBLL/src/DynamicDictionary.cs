@@ -24,7 +24,7 @@ namespace CYVEREL.CommonBLL
         /// <summary>
         /// The dictionary
         /// </summary>
-        Dictionary<string, object> dictionary = new Dictionary<string, object>();
+        Dictionary<string, object> dictionary = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         /// <summary>
         /// Provides the implementation for operations that get member values. Classes derived from the <see cref="T:System.Dynamic.DynamicObject" /> class can override this method to specify dynamic behavior for operations such as getting a value for a property.
         /// </summary>
