@@ -53,8 +53,8 @@ namespace CYVEREL.CommonBLL
                 SHA1Managed sha1 = new SHA1Managed();
                 byte[] m_KeyData20 = sha1.ComputeHash(m_KeyData);
 
-                sKey = new byte[8];
-                sIV = new byte[8];
+                byte[] sKey = new byte[8];
+                byte[] sIV = new byte[8];
 
                 for (int i = 0; i < 8; i++)
                 {
@@ -72,7 +72,7 @@ namespace CYVEREL.CommonBLL
                 cs.Write(m_InitialData, 0, m_InitialData.Length);
                 cs.FlushFinalBlock();
 
-                fs = File.OpenWrite(savePath);
+                fs = File.Create(savePath);
                 foreach (byte b in ms.ToArray())
                 {
                     fs.WriteByte(b);
@@ -156,8 +156,8 @@ namespace CYVEREL.CommonBLL
                 SHA1Managed sha1 = new SHA1Managed();
                 byte[] m_KeyData20 = sha1.ComputeHash(m_KeyData);
 
-                sKey = new byte[8];
-                sIV = new byte[8];
+                byte[] sKey = new byte[8];
+                byte[] sIV = new byte[8];
 
                 for (int i = 0; i < 8; i++)
                 {
@@ -178,7 +178,7 @@ namespace CYVEREL.CommonBLL
                 cs.Write(m_InitialData, 0, m_InitialData.Length);
                 cs.FlushFinalBlock();
 
-                fs = File.OpenWrite(savePath);
+                fs = File.Create(savePath);
                 foreach (byte b in ms.ToArray())
                 {
                     fs.WriteByte(b);
@@ -302,6 +302,7 @@ namespace CYVEREL.CommonBLL
             }
             catch (Exception e)
             {
+                throw;
             }
             finally
             {
