@@ -37,6 +37,11 @@ namespace CYVEREL.CommonBLL
             }
             catch (Exception)
             {
+                if (conn != null)
+                {
+                    conn.Dispose();
+                    conn = null;
+                }
                 return false;
             }
         }
