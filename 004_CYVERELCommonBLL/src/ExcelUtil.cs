@@ -78,7 +78,7 @@ namespace CYVEREL.CommonBLL
 
                 }
                 catch (Exception)
-                { }
+                { throw; }
                 int sheetsCount = Workbook.NumberOfSheets;
                 for (int i = 0; i < sheetsCount; i++)
                 {
@@ -101,7 +101,7 @@ namespace CYVEREL.CommonBLL
                     Workbook = new HSSFWorkbook(exportFile);
                 }
                 catch (Exception)
-                { }
+                { throw; }
                 int sheetsCount = Workbook.NumberOfSheets;
                 for (int i = 0; i < sheetsCount; i++)
                 {
@@ -332,6 +332,7 @@ namespace CYVEREL.CommonBLL
                 redFont.FontHeightInPoints = 12;
                 redFont.Color = HSSFColor.Red.Index;
                 ICellStyle redStyle = Workbook.CreateCellStyle();
+                Dictionary<int, ICellStyle> redStyles = new Dictionary<int, ICellStyle>();
                 //填充内容
                 foreach (DataGridViewRow row in rows)
                 {
@@ -365,10 +366,12 @@ namespace CYVEREL.CommonBLL
                                 text = "否";
                             }
                         }
-                        if (isRed)
+                        if (isRed && !redStyles.TryGetValue(celIndex, out redStyle))
                         {
+                            redStyle = Workbook.CreateCellStyle();
                             redStyle.CloneStyleFrom(CurrentSheet.GetColumnStyle(celIndex));
                             redStyle.SetFont(redFont);
+                            redStyles[celIndex] = redStyle;
                         }
                         //设置值
                         ICell cell = CurrentRow.CreateCell(celIndex++);
@@ -471,7 +474,7 @@ namespace CYVEREL.CommonBLL
                     for (int colIndex = startColumn; colIndex <= colCount; colIndex++)
                     {
                         ICell cell = row.GetCell(colIndex);
-                        if (cell == null)
+                        if (cell == null || colIndex - startColumn >= rt.Columns.Count)
                         {
                             continue;
                         }
@@ -613,7 +616,7 @@ namespace CYVEREL.CommonBLL
                 string colName = string.Empty;
                 for (int k = 0; k < colCount; k++)
                 {
-                    colName = titleRowObj.Cells[k].ToString().Trim();
+                    colName = Convert.ToString(titleRowObj.GetCell(k)).Trim();
                     colName = colName.Replace("（*）", "").Replace("（必填）", "").Replace("(必填)", "");
                     if (string.IsNullOrWhiteSpace(colName))
                     {
@@ -708,7 +711,7 @@ namespace CYVEREL.CommonBLL
                 {
                     return string.Empty;
                 }
-                return row.Cells[colIndex].ToString();
+                return Convert.ToString(row.GetCell(colIndex));
             }
             catch (Exception)
             {
@@ -781,7 +784,7 @@ namespace CYVEREL.CommonBLL
                 if (!File.Exists(fileNames)) return true;
 
                 IntPtr vHandle = _lopen(fileNames, OF_READWRITE | OF_SHARE_DENY_NONE);
-                if (vHandle == HFILE_ERROR)
+                if ((int)vHandle.ToInt64() == HFILE_ERROR.ToInt32())
                 {
                     return false;
                 }
