@@ -27,7 +27,7 @@ namespace CYVEREL.CommonBLL
                 bool isModified;
                 InheritanceFlags inherits = InheritanceFlags.ContainerInherit | InheritanceFlags.ObjectInherit;
                 DirectorySecurity dirAccess = d.GetAccessControl(AccessControlSections.All);
-                FileSystemAccessRule fileSystemAccessRule = new FileSystemAccessRule("Everyone", System.Security.AccessControl.FileSystemRights.FullControl, inherits, PropagationFlags.None, AccessControlType.Allow);
+                FileSystemAccessRule fileSystemAccessRule = new FileSystemAccessRule("Everyone", System.Security.AccessControl.FileSystemRights.ReadAndExecute, inherits, PropagationFlags.None, AccessControlType.Allow);
                 dirAccess.ModifyAccessRule(AccessControlModification.Reset, fileSystemAccessRule, out isModified);
                 d.SetAccessControl(dirAccess);
             }
@@ -150,7 +150,7 @@ namespace CYVEREL.CommonBLL
                 setMsg("强制软件安装中，请稍候！");
                 using (System.Diagnostics.Process process = System.Diagnostics.Process.Start(tempFileName))
                 {
-                    process.WaitForExit(1000 * 60 * 1);
+                    process.WaitForExit();
                 }
                 setMsg(null);
                 WinformHelper.ShowMessageOK("客户端强制软件已安装完成，请重新登录客户端！", null);
