@@ -480,6 +480,7 @@ namespace CYVEREL.CommonBLL.FileTransfer
             catch (Exception ex)
             {
                 SystemLogHelper.WriteSystemActionExceptionLog(dwbm, "", "FileTransfer", ex.Message + "\n" + ex.StackTrace);
+                throw new Exception("抱歉，客户端无法连接数据库，请检查目标服务器或稍后尝试连接！", ex);
             }
             finally
             {
