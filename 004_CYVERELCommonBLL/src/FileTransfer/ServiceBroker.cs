@@ -23,7 +23,7 @@ namespace CYVEREL.CommonBLL.FileTransfer
                     else
                         client.Abort();
                 }
-                catch { }
+                catch { client.Abort(); }
             }
         }
 
