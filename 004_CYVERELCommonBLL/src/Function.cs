@@ -68,7 +68,7 @@ namespace CYVEREL.CommonBLL
                     index = Task.WaitAny(tasks);
                 }
                 var tempdata = alltempdata.Skip(i * pagesize).Take(pagesize);
-                DataTable tdt = tempdata.CopyToDataTable();
+                DataTable tdt = tempdata.Any() ? tempdata.CopyToDataTable() : dt.Clone();
 
                 tasks[index] = Task.Factory.StartNew(state =>
                 {
@@ -79,14 +79,17 @@ namespace CYVEREL.CommonBLL
                         var gmsfhm = row["GMSFHM"] == null ? null : row["GMSFHM"].ToString();
                         var xm = row[nameIndex] == null ? null : row[nameIndex].ToString();
                         var key1 = gmsfhm + "_" + xm;
-                        if (allryDic.ContainsKey(key1))
+                        lock (allryDic)
                         {
-                            row[nameIndex] = allryDic[key1][nameIndex];
-                        }
-                        else
-                        {
-                            row[nameIndex] = GalneLio.DEncrypt.DecryptName(row[nameIndex].ToString());
-                            allryDic[key1] = row;
+                            if (allryDic.ContainsKey(key1))
+                            {
+                                row[nameIndex] = allryDic[key1][nameIndex];
+                            }
+                            else
+                            {
+                                row[nameIndex] = GalneLio.DEncrypt.DecryptName(row[nameIndex].ToString());
+                                allryDic[key1] = row;
+                            }
                         }
                     }
 
@@ -640,7 +643,7 @@ namespace CYVEREL.CommonBLL
         public static string advclass(string extension)
         {
             string[] str = { ".png", ".jpeg", ".jpg", ".gif", ".bmp" };
-            string[] strandvalue = { @"image/x-icon", @"image/jpeg", @"image/jpeg", @"image/jpeg", @"image/jpeg" };
+            string[] strandvalue = { @"image/png", @"image/jpeg", @"image/jpeg", @"image/gif", @"image/bmp" };
             int len = 0;
             len = str.Length; ;
             string advclass = "";
@@ -1477,7 +1480,7 @@ namespace CYVEREL.CommonBLL
             {
                 returnStr = SetLastStr(decimalStr, leftnum);
             }
-            else if (leftnum < 0)
+            else if (leftnum <= 0)
             {
                 returnStr = decimalStr.Substring(0, decimalLength + totalLeft + 1);
             }
@@ -1529,7 +1532,7 @@ namespace CYVEREL.CommonBLL
             {
                 returnStr = SetLastStr(decimalStr, leftnum);
             }
-            else if (leftnum < 0)
+            else if (leftnum <= 0)
             {
                 returnStr = decimalStr.Substring(0, decimalLength + totalLeft + 1);
             }
@@ -1571,7 +1574,7 @@ namespace CYVEREL.CommonBLL
             }
             else
             {
-                Regex reg = new Regex("(?i(<td(.*)(width=\"?[^>]*>)(.*?)</td>))", RegexOptions.IgnoreCase | RegexOptions.Compiled | RegexOptions.Singleline);
+                Regex reg = new Regex("(?i:(<td(.*)(width=\"?[^>]*>)(.*?)</td>))", RegexOptions.IgnoreCase | RegexOptions.Compiled | RegexOptions.Singleline);
                 Match Mch = reg.Match(html);
                 if (Mch.Success)
                 {
@@ -1737,7 +1740,7 @@ namespace CYVEREL.CommonBLL
                 {
                     returninfo += yxjzrq;
                 }
-                if (!Function.BJDateValue(yxjzrq))
+                if (!string.IsNullOrEmpty(yxjzrq) && !Function.BJDateValue(yxjzrq))
                 {
                     returninfo = "<font color='#FF0000'>" + returninfo + "</font>";
                 }
@@ -1921,7 +1924,7 @@ namespace CYVEREL.CommonBLL
                         {
                             if (defaultvalue == "0")
                             {
-                                info.SetValue(t, 0, null);
+                                info.SetValue(t, System.Convert.ChangeType(0, info.PropertyType), null);
                             }
                             else if (defaultvalue == "0.00")
                             {
@@ -1930,7 +1933,7 @@ namespace CYVEREL.CommonBLL
                             }
                             else
                             {
-                                info.SetValue(t, defaultvalue, null);
+                                info.SetValue(t, info.PropertyType.IsAssignableFrom(strType) ? defaultvalue : null, null);
                             }
                         }
                     }
@@ -2250,7 +2253,7 @@ namespace CYVEREL.CommonBLL
 
         public static int SafeConvertToInt(string value)
         {
-            if (string.IsNullOrWhiteSpace(value.ToString()))
+            if (string.IsNullOrWhiteSpace(value))
             {
                 return 0; // 或者其他默认值
             }
