@@ -114,8 +114,11 @@ namespace CYVEREL.CommonBLL
             }
             finally
             {
-                webResponse.GetResponseStream().Close();
-                sr.Close();
+                if (sr != null)
+                {
+                    webResponse.GetResponseStream().Close();
+                    sr.Close();
+                }
                 sr = null;
             }
             return s;
