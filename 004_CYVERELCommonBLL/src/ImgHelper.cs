@@ -407,7 +407,10 @@ namespace CYVEREL.CommonBLL
             g.FillRectangle(brush, rect2);
             g.FillRectangle(brush, rect3);
             g.FillRectangle(brush, rect4);
+            g.Dispose();
+            brush.Dispose();
             _currentBitmap = (Bitmap)tempBitmap.Clone();
+            tempBitmap.Dispose();
         }
 
         /// <summary>
@@ -515,11 +518,15 @@ namespace CYVEREL.CommonBLL
             Graphics g = Graphics.FromImage(tempBitmap);
             if (!string.IsNullOrEmpty(imagePath))
             {
-                Bitmap ico = (Bitmap)Image.FromFile(imagePath);
-                Rectangle rect = new Rectangle(xPosition, yPosition, ico.Width, ico.Height);
-                g.DrawImage(Image.FromFile(imagePath), rect);
+                using (Bitmap ico = (Bitmap)Image.FromFile(imagePath))
+                {
+                    Rectangle rect = new Rectangle(xPosition, yPosition, ico.Width, ico.Height);
+                    g.DrawImage(ico, rect);
+                }
             }
+            g.Dispose();
             _currentBitmap = (Bitmap)tempBitmap.Clone();
+            tempBitmap.Dispose();
         }
 
         /// <summary>
@@ -647,15 +654,15 @@ namespace CYVEREL.CommonBLL
             {
                 for (x = 1; x < tempBitmap.Width - 1; x++)
                 {
-                    array[0] = tempBitmap.GetPixel(x - 1, y - 1).R;
-                    array[1] = tempBitmap.GetPixel(x, y - 1).R;
-                    array[2] = tempBitmap.GetPixel(x + 1, y - 1).R;
-                    array[3] = tempBitmap.GetPixel(x - 1, y).R;
-                    array[4] = tempBitmap.GetPixel(x, y).R;
-                    array[5] = tempBitmap.GetPixel(x + 1, y).R;
-                    array[6] = tempBitmap.GetPixel(x - 1, y + 1).R;
-                    array[7] = tempBitmap.GetPixel(x, y + 1).R;
-                    array[8] = tempBitmap.GetPixel(x + 1, y + 1).R;
+                    array[0] = _currentBitmap.GetPixel(x - 1, y - 1).R;
+                    array[1] = _currentBitmap.GetPixel(x, y - 1).R;
+                    array[2] = _currentBitmap.GetPixel(x + 1, y - 1).R;
+                    array[3] = _currentBitmap.GetPixel(x - 1, y).R;
+                    array[4] = _currentBitmap.GetPixel(x, y).R;
+                    array[5] = _currentBitmap.GetPixel(x + 1, y).R;
+                    array[6] = _currentBitmap.GetPixel(x - 1, y + 1).R;
+                    array[7] = _currentBitmap.GetPixel(x, y + 1).R;
+                    array[8] = _currentBitmap.GetPixel(x + 1, y + 1).R;
 
                     byte temp;
                     int i;
@@ -687,7 +694,6 @@ namespace CYVEREL.CommonBLL
         {
             Bitmap image = (Bitmap)Bitmap.FromFile(filePath);
             Bitmap tempBitmap = (Bitmap)image.Clone();
-            image.Dispose();
 
             int x, y;
             byte[] array = new byte[9];
@@ -695,15 +701,15 @@ namespace CYVEREL.CommonBLL
             {
                 for (x = 1; x < tempBitmap.Width - 1; x++)
                 {
-                    array[0] = tempBitmap.GetPixel(x - 1, y - 1).R;
-                    array[1] = tempBitmap.GetPixel(x, y - 1).R;
-                    array[2] = tempBitmap.GetPixel(x + 1, y - 1).R;
-                    array[3] = tempBitmap.GetPixel(x - 1, y).R;
-                    array[4] = tempBitmap.GetPixel(x, y).R;
-                    array[5] = tempBitmap.GetPixel(x + 1, y).R;
-                    array[6] = tempBitmap.GetPixel(x - 1, y + 1).R;
-                    array[7] = tempBitmap.GetPixel(x, y + 1).R;
-                    array[8] = tempBitmap.GetPixel(x + 1, y + 1).R;
+                    array[0] = image.GetPixel(x - 1, y - 1).R;
+                    array[1] = image.GetPixel(x, y - 1).R;
+                    array[2] = image.GetPixel(x + 1, y - 1).R;
+                    array[3] = image.GetPixel(x - 1, y).R;
+                    array[4] = image.GetPixel(x, y).R;
+                    array[5] = image.GetPixel(x + 1, y).R;
+                    array[6] = image.GetPixel(x - 1, y + 1).R;
+                    array[7] = image.GetPixel(x, y + 1).R;
+                    array[8] = image.GetPixel(x + 1, y + 1).R;
 
                     byte temp;
                     int i;
@@ -725,6 +731,7 @@ namespace CYVEREL.CommonBLL
                 }
             }
 
+            image.Dispose();
             tempBitmap.Save(filePath, GetImageFormat(filePath));
             tempBitmap.Dispose();
         }
@@ -824,7 +831,7 @@ namespace CYVEREL.CommonBLL
                     g = g < 0 ? 0 : g;
                     b = b > 255 ? 255 : b;
                     b = b < 0 ? 0 : b;
-                    result.SetPixel(x - 1, y - 1, Color.FromArgb(r, g, b));
+                    result.SetPixel(x, y, Color.FromArgb(r, g, b));
                 }
             }
             return result;
@@ -876,7 +883,7 @@ namespace CYVEREL.CommonBLL
                     g = g < 0 ? 0 : g;
                     b = b > 255 ? 255 : b;
                     b = b < 0 ? 0 : b;
-                    result.SetPixel(x - 1, y - 1, Color.FromArgb(r, g, b));
+                    result.SetPixel(x, y, Color.FromArgb(r, g, b));
                 }
             }
 
@@ -898,11 +905,12 @@ namespace CYVEREL.CommonBLL
 
             Bitmap M_ImageToHandle = (Bitmap)m_Iimage;
             Color pixel;
+            Random random = new Random();
             for (int x = 1; x < width - 1; x++)
             {
                 for (int y = 1; y < height - 1; y++)
                 {
-                    int iseek = new Random().Next(123456);
+                    int iseek = random.Next(123456);
                     int x_Weed = x + iseek % 19;
                     int y_Weed = y + iseek % 19;
                     if (x_Weed >= width)
@@ -951,6 +959,7 @@ namespace CYVEREL.CommonBLL
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
@@ -1286,7 +1295,10 @@ namespace CYVEREL.CommonBLL
             Image SourceImage = null;
             using (Stream sm = System.IO.File.OpenRead(filePath))
             {
-                SourceImage = Image.FromStream(sm);
+                using (Image streamImage = Image.FromStream(sm))
+                {
+                    SourceImage = new Bitmap(streamImage);
+                }
                 sm.Close();
             }
 
@@ -1401,9 +1413,9 @@ namespace CYVEREL.CommonBLL
                 System.IO.File.Copy(filePath, tempPath);
 
 
-                ImgHelper.DeleteFile(toPath);
                 using (System.Drawing.Image image = System.Drawing.Image.FromFile(tempPath))
                 {
+                    ImgHelper.DeleteFile(toPath);
                     int imgMaxSize = 4000;
                     int hight = image.Height;
                     int width = image.Width;
@@ -2340,7 +2352,7 @@ namespace CYVEREL.CommonBLL
                     s += img.GetPixel(i, j).GetSaturation();
                 }
             }
-            return s / (acrossW * acrossH);
+            return s / Math.Max(1, (cW - startW) * (cH - startH));
         }
         #endregion
 
