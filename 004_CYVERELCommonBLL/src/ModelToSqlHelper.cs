@@ -78,7 +78,7 @@ namespace CYVEREL.CommonBLL
                     // or two-letter name is skipped.
                     if (strCol.ToString().Trim().Length > 3)
                     {
-                        strAllSql = strAllSql + strSql + @"("+strCol.Substring(0,strCol.Length-1)+@")VALUES("+strVal.Substring(2,strVal.Length-2)+@");";
+                        strAllSql = strAllSql + strSql + @"("+strCol.Substring(0,strCol.Length-1)+@")VALUES("+strVal.Substring(1,strVal.Length-1)+@");";
                     }
                 }
             }
@@ -115,7 +115,7 @@ namespace CYVEREL.CommonBLL
                     }
                     if (strCol.ToString().Trim().Length > 3)
                     {
-                        strAllSql = strAllSql + strSql + @"(" + strCol.Substring(0, strCol.Length - 1) + @")VALUES(" + strVal.Substring(2, strVal.Length - 2) + @");";
+                        strAllSql = strAllSql + strSql + @"(" + strCol.Substring(0, strCol.Length - 1) + @")VALUES(" + strVal.Substring(1, strVal.Length - 1) + @");";
                     }
                 }
             }
