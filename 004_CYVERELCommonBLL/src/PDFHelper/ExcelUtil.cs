@@ -91,8 +91,7 @@ namespace CYVEREL.CommonBLL.PDFHelper
 								}
 								case CellType.Formula:
 								{
-									DateTime dateCellValue = cell.DateCellValue;
-									cell2.SetCellValue(dateCellValue);
+									cell2.SetCellFormula(cell.CellFormula);
 									break;
 								}
 								case CellType.Numeric:
@@ -123,7 +122,7 @@ namespace CYVEREL.CommonBLL.PDFHelper
 		{
 			try
 			{
-				for (int i = this.CurrentSheet.FirstRowNum; i < this.CurrentSheet.LastRowNum; i++)
+				for (int i = this.CurrentSheet.FirstRowNum; i <= this.CurrentSheet.LastRowNum; i++)
 				{
 					this.CurrentRow = this.CurrentSheet.GetRow(i);
 					if (this.CurrentRow != null && this.CurrentRow.LastCellNum >= this.CurrentRow.FirstCellNum)
@@ -197,6 +196,7 @@ namespace CYVEREL.CommonBLL.PDFHelper
 				result = new byte[fileStream2.Length];
 				fileStream2.Read(result, 0, (int)fileStream2.Length);
 			}
+			File.Delete(this.FilePath);
 			return result;
 		}
 
@@ -204,14 +204,14 @@ namespace CYVEREL.CommonBLL.PDFHelper
 		{
 			try
 			{
-				for (int i = this.CurrentSheet.FirstRowNum; i < this.CurrentSheet.LastRowNum; i++)
+				for (int i = this.CurrentSheet.FirstRowNum; i <= this.CurrentSheet.LastRowNum; i++)
 				{
 					this.CurrentRow = this.CurrentSheet.GetRow(i);
 					if (this.CurrentRow != null)
 					{
 						for (int j = this.CurrentRow.FirstCellNum; j < this.CurrentRow.LastCellNum; j++)
 						{
-							if (this.CurrentRow.Cells[j].ToString() == oldValue)
+							if (this.CurrentRow.GetCell(j) != null && this.CurrentRow.GetCell(j).ToString() == oldValue)
 							{
 								byte[] data = File.ReadAllBytes(path);
 								int pictureIdx = this.Workbook.AddPicture(data, PictureType.JPEG);
@@ -267,8 +267,7 @@ namespace CYVEREL.CommonBLL.PDFHelper
 						}
 						case CellType.Formula:
 						{
-							DateTime dateCellValue = cell.DateCellValue;
-							cell2.SetCellValue(dateCellValue);
+							cell2.SetCellFormula(cell.CellFormula);
 							break;
 						}
 						case CellType.Numeric:
