@@ -28,9 +28,9 @@ namespace CYVEREL.CommonBLL
                 // CreateNew throws if the target already exists; the catch below swallows that
                 // error, so nothing is written.
                 using (var output = new FileStream(target, FileMode.CreateNew, FileAccess.ReadWrite))
+                using (PdfReader reader = new PdfReader(source))
+                using (Document document = new Document())
                 {
-                    PdfReader reader = new PdfReader(source);
-                    Document document = new Document();
                     var writer = PdfWriter.GetInstance(document, output);
                     document.Open();
                     PdfContentByte cb = writer.DirectContent;
@@ -56,13 +56,13 @@ namespace CYVEREL.CommonBLL
                         }
                         else
                         {
-                            // The sideways sheet swaps A4's width and height; its scale factors
-                            // take the page's height for the horizontal and its width for the
-                            // vertical.
+                            // The sideways sheet swaps A4's width and height; its horizontal
+                            // factor divides A4's height by the page's width, and its vertical
+                            // factor divides A4's width by the page's height.
                             document.SetPageSize(new Rectangle(PageSize.A4.Height, PageSize.A4.Width));
                             document.NewPage();
-                            float widthScale = getWidthScale(height);
-                            float heightScale = getHeightScale(width);
+                            float widthScale = getHeightScale(width);
+                            float heightScale = getWidthScale(height);
                             cb.AddTemplate(page, widthScale, 0, 0, heightScale, 0, 0);
                         }
                     }
