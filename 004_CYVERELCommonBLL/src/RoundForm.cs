@@ -71,9 +71,11 @@ namespace CYVEREL.CommonBLL
 
             Point[] points = ListPoint.ToArray();
 
-            System.Drawing.Drawing2D.GraphicsPath path = new System.Drawing.Drawing2D.GraphicsPath();
-            path.AddPolygon(points);
-            frm.Region = new Region(path);
+            using (System.Drawing.Drawing2D.GraphicsPath path = new System.Drawing.Drawing2D.GraphicsPath())
+            {
+                path.AddPolygon(points);
+                frm.Region = new Region(path);
+            }
 
         }
         #endregion
