@@ -61,13 +61,13 @@ namespace System
         {
             if (typeof(T) == typeof(bool))
             {
-                if ((val.ToStringWithDefault(defaultValue)).ToLower() != "true" && val != "0")
+                if ((val.ToStringWithDefault(defaultValue)).ToLower() != "true" && val != "1")
                 {
-                    val = "1";
+                    val = "False";
                 }
                 else
                 {
-                    val = "0";
+                    val = "True";
                 }
             }
             // The literal NULL is emptied so the default below replaces it;
