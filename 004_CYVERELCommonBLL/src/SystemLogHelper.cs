@@ -36,7 +36,7 @@ namespace CYVEREL.CommonBLL
             string fileName =Path.Combine(baseDirectory, DateTime.Now.ToString("yyyyMMdd") + "正常操作日志.txt");
             if (!File.Exists(fileName))
             {
-                File.Create(fileName).Close();
+                new FileStream(fileName, FileMode.OpenOrCreate, FileAccess.Write, FileShare.ReadWrite).Close();
             }
 
             WriteLog(dwbm, yhm, czjk, message, fileName);
@@ -54,7 +54,7 @@ namespace CYVEREL.CommonBLL
             string fileName = Path.Combine(baseDirectory, DateTime.Now.ToString("yyyyMMdd") + "操作异常错误日志.txt");
             if (!File.Exists(fileName))
             {
-                File.Create(fileName).Close();
+                new FileStream(fileName, FileMode.OpenOrCreate, FileAccess.Write, FileShare.ReadWrite).Close();
             }
 
             WriteLog(dwbm, yhm, czjk, message, fileName);
@@ -72,7 +72,7 @@ namespace CYVEREL.CommonBLL
             string fileName = Path.Combine(baseDirectory, DateTime.Now.ToString("yyyyMMdd") + "异常日志.txt");
             if (!File.Exists(fileName))
             {
-                File.Create(fileName).Close();
+                new FileStream(fileName, FileMode.OpenOrCreate, FileAccess.Write, FileShare.ReadWrite).Close();
             }
 
             WriteLog(dwbm, yhm, czjk, message, fileName);
@@ -136,7 +136,7 @@ namespace CYVEREL.CommonBLL
                 string fileName = Path.Combine(baseDirectory, DateTime.Now.ToString("yyyyMMdd") + "异常日志.txt");
                 if (!File.Exists(fileName))
                 {
-                    File.Create(fileName).Close();
+                    new FileStream(fileName, FileMode.OpenOrCreate, FileAccess.Write, FileShare.ReadWrite).Close();
                 }
 
 
@@ -198,7 +198,7 @@ namespace CYVEREL.CommonBLL
             string fileName = Path.Combine(baseDirectory, DateTime.Now.ToString("yyyyMMdd") + "补助计算异常日志.txt");
             if (!File.Exists(fileName))
             {
-                File.Create(fileName).Close();
+                new FileStream(fileName, FileMode.OpenOrCreate, FileAccess.Write, FileShare.ReadWrite).Close();
             }
             FileStream fileStream = null;
             try
@@ -242,7 +242,7 @@ namespace CYVEREL.CommonBLL
             string logFileName = Path.Combine(baseDirectory, fileName + ".txt");
             if (!File.Exists(logFileName))
             {
-                File.Create(logFileName).Close();
+                new FileStream(logFileName, FileMode.OpenOrCreate, FileAccess.Write, FileShare.ReadWrite).Close();
             }
             FileStream fileStream = null;
             try
