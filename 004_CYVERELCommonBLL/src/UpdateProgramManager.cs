@@ -72,8 +72,12 @@ namespace CYVEREL.CommonBLL
                     key1.GetValue("").ToString() == execShellTempPath &&
                     key2.GetValue("").ToString() == execShellOpenPath)
                 {
+                    key1.Close();
+                    key2.Close();
                     return message;
                 }
+                if (key1 != null) key1.Close();
+                if (key2 != null) key2.Close();
 
                 // 删除已存在的扩展名信息
                 DeleteRegistKey(extension);
@@ -88,6 +92,7 @@ namespace CYVEREL.CommonBLL
                 // 打开应用程序命令
                 RegistryKey reg = Registry.ClassesRoot.CreateSubKey(regValueShellKey);
                 reg.SetValue("", execShellTempPath);  //设置此键的默认值为：临时目录中的程序路径
+                reg.Close();
 
                 // 说明
                 if (!string.IsNullOrWhiteSpace(fileTypeDescription))
@@ -122,17 +127,23 @@ namespace CYVEREL.CommonBLL
             {
                 if (!user)
                 {
-                    if (Registry.ClassesRoot.OpenSubKey(key) == null)
+                    using (RegistryKey k = Registry.ClassesRoot.OpenSubKey(key))
                     {
-                        return;
+                        if (k == null)
+                        {
+                            return;
+                        }
                     }
                     Registry.ClassesRoot.DeleteSubKeyTree(key, false);
                 }
                 else
                 {
-                    if (Registry.CurrentUser.OpenSubKey(key) == null)
+                    using (RegistryKey k = Registry.CurrentUser.OpenSubKey(key))
                     {
-                        return;
+                        if (k == null)
+                        {
+                            return;
+                        }
                     }
                     Registry.CurrentUser.DeleteSubKeyTree(key, false);
                 }
@@ -154,7 +165,7 @@ namespace CYVEREL.CommonBLL
                 foreach (var f in files)
                 {
                     string fileName = System.IO.Path.GetFileName(f);
-                    fileName = fileName.Substring(1);
+                    fileName = fileName.Substring(3);
                     string fileTmp = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, fileName);
                     File.Copy(f, fileTmp, true);
                     File.Delete(f);
