@@ -9,6 +9,7 @@ namespace CYVEREL.CommonBLL
         private readonly string url;
         private readonly Timer timer;
         private bool isConnected;
+        private readonly object checkLock = new object();
 
         public event EventHandler Connected;
         public event EventHandler Disconnected;
@@ -33,6 +34,8 @@ namespace CYVEREL.CommonBLL
         private void CheckUrl(object sender, ElapsedEventArgs e)
         {
             bool status = CheckUrlStatus();
+            lock (checkLock)
+            {
             if (status && !isConnected)
             {
                 //如果之前断开，则连通了，触发Connected事件
@@ -44,6 +47,7 @@ namespace CYVEREL.CommonBLL
                 OnDisconnected();
             }
             isConnected = status;
+            }
         }
 
         private bool CheckUrlStatus()
