@@ -29,9 +29,12 @@ namespace CYVEREL.CommonBLL
             try
             {
                 //获取WSDL
-                WebClient wc = new WebClient();
-                Stream stream = wc.OpenRead(url + "?WSDL");
-                ServiceDescription sd = ServiceDescription.Read(stream);
+                ServiceDescription sd;
+                using (WebClient wc = new WebClient())
+                using (Stream stream = wc.OpenRead(url + "?WSDL"))
+                {
+                    sd = ServiceDescription.Read(stream);
+                }
                 ServiceDescriptionImporter sdi = new ServiceDescriptionImporter();
                 sdi.AddServiceDescription(sd, "", "");
                 CodeNamespace cn = new CodeNamespace(@namespace);
