@@ -244,21 +244,21 @@ namespace CYVEREL.CommonBLL
 
             url = GetConfigValue("RSGZ_GGXXFBPTURL");
 
-            if (!GetPage(url))
+            if (GetPage(url))
             {
                 return url;
             }
 
             url = GetConfigValue("RSGZ_GGXXFBPTURL_2");
 
-            if (!GetPage(url))
+            if (GetPage(url))
             {
                 return url;
             }
 
             url = GetConfigValue("RSGZ_GGXXFBPTURL_3");
 
-            if (!GetPage(url))
+            if (GetPage(url))
             {
                 return url;
             }
