@@ -208,11 +208,11 @@ namespace CYVEREL.CommonBLL
                                     if (dtGZJL != null && dtGZJL.Rows.Count > 0)
                                     {
                                         DataRow[] drj = dtGZJL.Select("rybm='" + rybm + "' and gzlsh='" + zxsj + "'");//19/11/10应该根据当前科目的执行时间匹配
-                                        dtJTJL.Select(filter + " and  zxsj <>'" + zxsj + "'", " zxsj asc");
-                                        if (drj != null && drj.Length > 1 && drjt != null && drjt.Length == 1)
+                                        DataRow[] drjtq = dtJTJL.Select(filter + " and  zxsj <>'" + zxsj + "'", " zxsj asc");
+                                        if (drj != null && drj.Length > 1 && drjtq != null && drjtq.Length == 1)
                                         {
                                             jt_h = drjt[dri];
-                                            jt_q = jt_h;
+                                            jt_q = drjtq[0];
                                             break;
                                         }
                                     }
@@ -266,7 +266,7 @@ namespace CYVEREL.CommonBLL
                     jt_h = drjt[0];
                     if ((bhyybm == "14A" || bhyybm == "14B" || bhyybm == "14C") && jbtxmbm != "A7")
                     {
-                        drjt = dtJTJL.Select(filter, " zxsj asc");
+                        drjt = dtJTJL.Select(filter, " zxsj desc");
                     }
                     else
                     {
