@@ -521,7 +521,7 @@ namespace CYVEREL.CommonBLL
                     if (iLastSelectIndex > 0 && start == iLastOrSum - 1)
                     {
                         iLastOrSum = iLastSelectIndex;
-                        start = 0;
+                        start = -1;
                         iLastSelectIndex = 0;
                     }
 
@@ -681,8 +681,7 @@ namespace CYVEREL.CommonBLL
 
                 foreach (DataGridViewRow item in dgvOut.SelectedRows)
                 {
-                    dgvIn.Rows.Add();
-                    indexIn = dgvIn.Rows.Count - 1;
+                    indexIn = dgvIn.Rows.Add();
                     for (int j = 0; j < cells; j++)
                     {
                         dgvIn.Rows[indexIn].Cells[j].Value = item.Cells[j].Value;
@@ -707,8 +706,7 @@ namespace CYVEREL.CommonBLL
 
                 foreach (DataGridViewRow item in dgvOut.SelectedRows)
                 {
-                    dgvIn.Rows.Add();
-                    indexIn = dgvIn.Rows.Count - 1;
+                    indexIn = dgvIn.Rows.Add();
                     for (int j = 0; j < cells; j++)
                     {
                         if (j == rowNumIndex)
