@@ -196,8 +196,8 @@ namespace CYVEREL.CommonBLL
                                     lshno++;
                                 }
                             }
-                            dgv.DataSource = dt.Copy();
                         }
+                        dgv.DataSource = dt.Copy();
                         dt.Columns.Remove(lshzd);
                         for (int i = 0; i < dic_ErrText.Count; i++)
                         {
@@ -403,7 +403,7 @@ namespace CYVEREL.CommonBLL
             col.HeaderText = colText;
             col.ToolTipText = colText;
             col.Width = width;
-            col.ReadOnly = canEdit;
+            col.ReadOnly = !canEdit;
             dgv.DefaultCellStyle.Alignment = DataGridViewContentAlignment.NotSet;
             col.DefaultCellStyle.BackColor = backColor;
             col.DefaultCellStyle.SelectionBackColor = backColor;
@@ -419,7 +419,7 @@ namespace CYVEREL.CommonBLL
             col.ToolTipText = colText;
             col.Width = width;
             col.MaxInputLength = maxlen;
-            col.ReadOnly = canEdit;
+            col.ReadOnly = !canEdit;
             dgv.DefaultCellStyle.Alignment = DataGridViewContentAlignment.NotSet;
             col.DefaultCellStyle.BackColor = backColor;
             col.DefaultCellStyle.SelectionBackColor = backColor;
@@ -756,6 +756,10 @@ namespace CYVEREL.CommonBLL
                                         PingResult = false;
                                         dic_ip[netAddress] = PingResult;
                                     }
+                                    finally
+                                    {
+                                        tcp.Close();
+                                    }
 
                                 }
                                 else
@@ -773,6 +777,10 @@ namespace CYVEREL.CommonBLL
                                     {
                                         PingResult = false;
                                         dic_ip[netAddress] = false;
+                                    }
+                                    finally
+                                    {
+                                        tc.Close();
                                     }
                                 }
                             }
@@ -792,6 +800,10 @@ namespace CYVEREL.CommonBLL
                             {
                                 PingResult = false;
                                 dic_ip[netAddress] = false;
+                            }
+                            finally
+                            {
+                                tc.Close();
                             }
                         }
                     }
