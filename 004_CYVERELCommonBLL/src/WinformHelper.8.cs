@@ -73,7 +73,8 @@ namespace CYVEREL.CommonBLL
                 try
                 {
                     DateTime birthday = Convert.ToDateTime(csrq);      //计算时将出生日期转换成DateTime类型变量
-                    age = (DateTime.Now - birthday).Days / 365;        //计算年龄
+                    age = DateTime.Now.Year - birthday.Year;        //计算年龄
+                    if (DateTime.Now < birthday.AddYears(age)) age--;
                 }
                 catch
                 {
@@ -390,7 +391,7 @@ namespace CYVEREL.CommonBLL
         /// <returns></returns>
         public static string CellGSM()
         {
-            return "^((13[0-9])|(15[^4,\\D])|(18[0,0-9]))\\d{8}$";
+            return "^((13[0-9])|(15[^4,\\D])|(17[0-9])|(18[0,0-9])|(19[0-9]))\\d{8}$";
         }
 
         /// <summary>
@@ -429,6 +430,8 @@ namespace CYVEREL.CommonBLL
                 p.StartInfo = startInfo;
 
                 p.Start();//打开cmd
+                p.BeginOutputReadLine();
+                p.BeginErrorReadLine();
                 p.StandardInput.WriteLine(commend);//输入
                 p.StandardInput.WriteLine("exit");//退出cmd
                 p.WaitForExit();
@@ -453,17 +456,23 @@ namespace CYVEREL.CommonBLL
             {
                 if (!user)
                 {
-                    if (Registry.ClassesRoot.OpenSubKey(key) == null)
+                    using (RegistryKey k = Registry.ClassesRoot.OpenSubKey(key))
                     {
-                        return;
+                        if (k == null)
+                        {
+                            return;
+                        }
                     }
                     Registry.ClassesRoot.DeleteSubKeyTree(key, false);
                 }
                 else
                 {
-                    if (Registry.CurrentUser.OpenSubKey(key) == null)
+                    using (RegistryKey k = Registry.CurrentUser.OpenSubKey(key))
                     {
-                        return;
+                        if (k == null)
+                        {
+                            return;
+                        }
                     }
                     Registry.CurrentUser.DeleteSubKeyTree(key, false);
                 }
@@ -497,7 +506,7 @@ namespace CYVEREL.CommonBLL
 
                 string executable = Application.ExecutablePath;//用户程序路径
                 string executableIcon = System.IO.Path.Combine(Application.StartupPath, "Icons", @extension.Substring(1) + ".ico");//文件默认图标路径
-                string executableIcon1 = executable + ",0";//用户程序中的图标路径
+                string executableIcon1 = "\"" + executable + "\" \"%1\"";//用户程序打开命令
 
                 string CurrentUserKey = "Software\\Classes\\" + @extension;//在注册表HKEY_CURRENT_USER下的项（键）路径
                 string hkey1 = @extension;  //hkey1形如".dwg"
@@ -514,9 +523,13 @@ namespace CYVEREL.CommonBLL
                     string value2 = regkey2.GetValue("").ToString();
                     if (value1 == executableIcon && value2 == executableIcon1)
                     {
+                        regkey1.Close();
+                        regkey2.Close();
                         return;  //相同则不再注册
                     }
                 }
+                if (regkey1 != null) regkey1.Close();
+                if (regkey2 != null) regkey2.Close();
 
                 //开始注册,注册前先删除之前注册过的项
                 DeleteRegistKey(@extension, false);
@@ -527,7 +540,9 @@ namespace CYVEREL.CommonBLL
                 RegistryKey regkey = Registry.ClassesRoot.CreateSubKey(@extension);
                 regkey.SetValue("", hkey2);
                 regkey.Close();
-                Registry.ClassesRoot.CreateSubKey(hkey3).SetValue("", executableIcon);
+                RegistryKey regkey3 = Registry.ClassesRoot.CreateSubKey(hkey3);
+                regkey3.SetValue("", executableIcon);
+                regkey3.Close();
                 if (!string.IsNullOrWhiteSpace(fileTypeDescription))
                 {
                     RegistryKey regkey0 = Registry.ClassesRoot.CreateSubKey(hkey2);
@@ -608,11 +623,12 @@ namespace CYVEREL.CommonBLL
             string appId = "YOUR_APP_ID";
             System.IO.StringReader sr = null;
             XmlTextReader reader = null;
+            CYVEREL.CommonBLL.FileTransfer.IFilesLoad iFileLoad = null;
             try
             {
                 XmlNodeReader xmlNodeReader;
                 string sjc = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-                CYVEREL.CommonBLL.FileTransfer.IFilesLoad iFileLoad = CYVEREL.CommonBLL.FileTransfer.ServiceBroker.FindService<CYVEREL.CommonBLL.FileTransfer.IFilesLoad>(WinFormConfigHelper.GetFileTransferUrl());
+                iFileLoad = CYVEREL.CommonBLL.FileTransfer.ServiceBroker.FindService<CYVEREL.CommonBLL.FileTransfer.IFilesLoad>(WinFormConfigHelper.GetFileTransferUrl());
                 string ssqy_pz = S_ssqy;
                 if (ssqy_pz.Length > 4)
                 {
@@ -620,7 +636,6 @@ namespace CYVEREL.CommonBLL
                 }
                 string result = iFileLoad.ExecuteSqlReturnDatasetEncry(MAESHelper.EncryptString(ssqy_pz + sjc + appId), MAESHelper.EncryptString(sjc), MAESHelper.EncryptString(sql), MAESHelper.EncryptString(dwbm));
 
-                CYVEREL.CommonBLL.FileTransfer.ServiceBroker.DisposeService<CYVEREL.CommonBLL.FileTransfer.IFilesLoad>(iFileLoad);
 
                 if (result != null && result.Length > 0)
                 {
@@ -644,6 +659,10 @@ namespace CYVEREL.CommonBLL
             }
             finally
             {
+                if (iFileLoad != null)
+                {
+                    CYVEREL.CommonBLL.FileTransfer.ServiceBroker.DisposeService<CYVEREL.CommonBLL.FileTransfer.IFilesLoad>(iFileLoad);
+                }
                 if (sr != null)
                 {
                     sr.Close();
@@ -681,18 +700,19 @@ namespace CYVEREL.CommonBLL
             }
             string appId = "YOUR_APP_ID";
             bool result = false;
+            CYVEREL.CommonBLL.FileTransfer.IFilesLoad iFileLoad = null;
             try
             {
                 string sjc = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-                CYVEREL.CommonBLL.FileTransfer.IFilesLoad iFileLoad = CYVEREL.CommonBLL.FileTransfer.ServiceBroker.FindService<CYVEREL.CommonBLL.FileTransfer.IFilesLoad>(WinFormConfigHelper.GetFileTransferUrl());
+                iFileLoad = CYVEREL.CommonBLL.FileTransfer.ServiceBroker.FindService<CYVEREL.CommonBLL.FileTransfer.IFilesLoad>(WinFormConfigHelper.GetFileTransferUrl());
                 string ssqy_pz = S_ssqy;
                 if (ssqy_pz.Length > 4)
                 {
                     ssqy_pz = ssqy_pz.Substring(0, 4);
                 }
                 var affectedCount = iFileLoad.ExecuteSqlEncry(MAESHelper.EncryptString(ssqy_pz + sjc + appId), MAESHelper.EncryptString(sjc), MAESHelper.EncryptString(sql), MAESHelper.EncryptString(dwbm));
-                CYVEREL.CommonBLL.FileTransfer.ServiceBroker.DisposeService<CYVEREL.CommonBLL.FileTransfer.IFilesLoad>(iFileLoad);
-                if (affectedCount != null && affectedCount.Length > 0 && affectedCount.CompareTo("0") >= 0)
+                int count;
+                if (affectedCount != null && affectedCount.Length > 0 && int.TryParse(affectedCount, out count) && count >= 0)
                 {
                     result = true;
                 }
@@ -706,6 +726,13 @@ namespace CYVEREL.CommonBLL
             {
                 result = false;
                 throw ex;
+            }
+            finally
+            {
+                if (iFileLoad != null)
+                {
+                    CYVEREL.CommonBLL.FileTransfer.ServiceBroker.DisposeService<CYVEREL.CommonBLL.FileTransfer.IFilesLoad>(iFileLoad);
+                }
             }
             return result;
         } 
@@ -740,11 +767,12 @@ namespace CYVEREL.CommonBLL
             string appId = "YOUR_APP_ID";
             System.IO.StringReader sr = null;
             XmlTextReader reader = null;
+            CYVEREL.CommonBLL.FileTransfer.IFilesLoad iFileLoad = null;
             try
             {
                 XmlNodeReader xmlNodeReader;
                 string sjc = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-                CYVEREL.CommonBLL.FileTransfer.IFilesLoad iFileLoad = CYVEREL.CommonBLL.FileTransfer.ServiceBroker.FindService<CYVEREL.CommonBLL.FileTransfer.IFilesLoad>(WinFormConfigHelper.GetFileTransferUrl());
+                iFileLoad = CYVEREL.CommonBLL.FileTransfer.ServiceBroker.FindService<CYVEREL.CommonBLL.FileTransfer.IFilesLoad>(WinFormConfigHelper.GetFileTransferUrl());
                 string ssqy_pz = S_ssqy;
                 if (ssqy_pz.Length > 4)
                 {
@@ -752,7 +780,6 @@ namespace CYVEREL.CommonBLL
                 }
                 string result = iFileLoad.JDExecuteSqlReturnDatasetEncry(MAESHelper.EncryptString(ssqy_pz + sjc + appId), MAESHelper.EncryptString(sjc), MAESHelper.EncryptString(sql), MAESHelper.EncryptString(dwbm), json);
 
-                CYVEREL.CommonBLL.FileTransfer.ServiceBroker.DisposeService<CYVEREL.CommonBLL.FileTransfer.IFilesLoad>(iFileLoad);
 
                 if (result != null && result.Length > 0)
                 {
@@ -781,6 +808,10 @@ namespace CYVEREL.CommonBLL
             }
             finally
             {
+                if (iFileLoad != null)
+                {
+                    CYVEREL.CommonBLL.FileTransfer.ServiceBroker.DisposeService<CYVEREL.CommonBLL.FileTransfer.IFilesLoad>(iFileLoad);
+                }
                 if (sr != null)
                 {
                     sr.Close();
@@ -818,10 +849,11 @@ namespace CYVEREL.CommonBLL
             }
             string appId = "YOUR_APP_ID";
             bool result = false;
+            CYVEREL.CommonBLL.FileTransfer.IFilesLoad iFileLoad = null;
             try
             {
                 string sjc = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-                CYVEREL.CommonBLL.FileTransfer.IFilesLoad iFileLoad = CYVEREL.CommonBLL.FileTransfer.ServiceBroker.FindService<CYVEREL.CommonBLL.FileTransfer.IFilesLoad>(WinFormConfigHelper.GetFileTransferUrl());
+                iFileLoad = CYVEREL.CommonBLL.FileTransfer.ServiceBroker.FindService<CYVEREL.CommonBLL.FileTransfer.IFilesLoad>(WinFormConfigHelper.GetFileTransferUrl());
                 string ssqy_pz = S_ssqy;
                 if (ssqy_pz.Length > 4)
                 {
@@ -829,9 +861,9 @@ namespace CYVEREL.CommonBLL
                 }
                 var affectedCount = iFileLoad.JDExecuteSqlEncry(MAESHelper.EncryptString(ssqy_pz + sjc + appId), MAESHelper.EncryptString(sjc), MAESHelper.EncryptString(sql), MAESHelper.EncryptString(dwbm), json);
 
-                CYVEREL.CommonBLL.FileTransfer.ServiceBroker.DisposeService<CYVEREL.CommonBLL.FileTransfer.IFilesLoad>(iFileLoad);
 
-                if (affectedCount != null && affectedCount.Length > 0 && affectedCount.CompareTo("0") >= 0)
+                int count;
+                if (affectedCount != null && affectedCount.Length > 0 && int.TryParse(affectedCount, out count) && count >= 0)
                 {
                     result = true;
                 }
@@ -845,6 +877,13 @@ namespace CYVEREL.CommonBLL
             {
                 result = false;
                 throw ex;
+            }
+            finally
+            {
+                if (iFileLoad != null)
+                {
+                    CYVEREL.CommonBLL.FileTransfer.ServiceBroker.DisposeService<CYVEREL.CommonBLL.FileTransfer.IFilesLoad>(iFileLoad);
+                }
             }
 
             return result;
