@@ -71,7 +71,7 @@ namespace CYVEREL.CommonBLL
 
             if (ZCZUtil.is_zwjtdy_201907xmc == "岗位名称")
             {
-                if (string.Compare("龙潭街道办事处", sj.Replace("-", "").Replace("级", "").Replace("管", "")) > 0)
+                if (!string.Equals("龙潭街道办事处", sj.Replace("-", "").Replace("级", "").Replace("管", ""), StringComparison.Ordinal))
                 {
                     switch (zwmc)
                     {
@@ -118,7 +118,7 @@ namespace CYVEREL.CommonBLL
             }
             else if (ZCZUtil.is_zwjtdy_201907xmc == "职务名称")
             {
-                if (string.Compare("龙潭街道办事处", sj.Replace("-", "").Replace("级", "").Replace("管", "")) > 0)
+                if (!string.Equals("龙潭街道办事处", sj.Replace("-", "").Replace("级", "").Replace("管", ""), StringComparison.Ordinal))
                 {
                     switch (zwmc)
                     {
