@@ -140,7 +140,7 @@ namespace CYVEREL.CommonBLL
                 {
                     retstr = L3hoFlcqP6(80398) + str.Substring(0, 2) + L3hoFlcqP6(62) + str.Substring(2, 2) + L3hoFlcqP6(89330);
                 }
-                else
+                else if (str.Length >= 6)
                 {
                     retstr = str.Substring(0, 4) + L3hoFlcqP6(62) + str.Substring(4, 2);
                 }
@@ -266,7 +266,7 @@ namespace CYVEREL.CommonBLL
             }
 
             string retmon = str;
-            switch (orglen)
+            switch (str.Length)
             {
                 case 5:
                     str = str.Substring(0, 4) + L3hoFlcqP6(89340) + str.Substring(4, 1);

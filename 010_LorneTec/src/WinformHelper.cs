@@ -770,8 +770,7 @@ namespace LorneTec
                 int cols = dgvIn.Columns.Count;
                 foreach (DataGridViewRow dgvr in dgvOut.SelectedRows)
                 {
-                    dgvIn.Rows.Add();
-                    index = dgvIn.Rows.Count - 1;
+                    index = dgvIn.Rows.Add();
                     for (int i = 0; i < cols; i++)
                     {
                         if (i == rowNumIndex)
