@@ -600,6 +600,7 @@ namespace CYVEREL.CommonDAL
         public string QueryKey(string strSql, SqlConnection connSrc)
         {
             string strKey = string.Empty;
+            bool blnWasClosed = connSrc.State == ConnectionState.Closed;
 
             try
             {
@@ -638,7 +639,10 @@ namespace CYVEREL.CommonDAL
             }
             finally
             {
-                connSrc.Close();
+                if (blnWasClosed)
+                {
+                    connSrc.Close();
+                }
             }
         }
         #endregion
@@ -685,7 +689,7 @@ namespace CYVEREL.CommonDAL
         public DataTable GetPageData(string strSql, int intStartIndex, int intPageCount)
         {
             int iMaxRecordNum = intStartIndex + intPageCount;
-            string strSql1 = "SELECT * FROM ( " + strSql + ") TempTable WHERE rowid<=" + iMaxRecordNum.ToString() + " AND rowid>" + (intStartIndex + 1).ToString();
+            string strSql1 = "SELECT * FROM ( " + strSql + ") TempTable WHERE rowid<=" + iMaxRecordNum.ToString() + " AND rowid>" + intStartIndex.ToString();
             DataTable dtblResult = null;
 
             SqlConnection conn = new SqlConnection(connectionString);
@@ -716,7 +720,7 @@ namespace CYVEREL.CommonDAL
         public DataTable GetPageDataWithRowNum(string strSql, int intStartIndex, int intPageCount)
         {
             int iMaxRecordNum = intStartIndex + intPageCount;
-            string strSql1 = "SELECT * FROM ( " + strSql + ") TempTable WHERE rowid<=" + iMaxRecordNum.ToString() + " AND rowid>" + (intStartIndex + 1).ToString();
+            string strSql1 = "SELECT * FROM ( " + strSql + ") TempTable WHERE rowid<=" + iMaxRecordNum.ToString() + " AND rowid>" + intStartIndex.ToString();
             SqlConnection conn = new SqlConnection(connectionString);
             DataSet ds = new DataSet();
             DataTable dtbl = null;
@@ -793,7 +797,7 @@ namespace CYVEREL.CommonDAL
         public DataTable GetPageData(string strSql, int intStartIndex, int intPageCount, string strConnString)
         {
             int iMaxRecordNum = intStartIndex + intPageCount;
-            string strSql1 = "SELECT * FROM ( " + strSql + ") TempTable WHERE rowid>" + (intStartIndex + 1).ToString() + " AND rowid<=" + iMaxRecordNum.ToString();
+            string strSql1 = "SELECT * FROM ( " + strSql + ") TempTable WHERE rowid>" + intStartIndex.ToString() + " AND rowid<=" + iMaxRecordNum.ToString();
             SqlConnection conn = new SqlConnection(strConnString);
             DataTable dtblResult = null;
             try
