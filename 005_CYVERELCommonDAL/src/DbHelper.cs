@@ -462,6 +462,7 @@ namespace CYVEREL.CommonDAL
                             
                             cmd.CommandText = strSQL;
                             adapter.SelectCommand = cmd;
+                            int startRow = ds.Tables.Contains(tableName) ? ds.Tables[tableName].Rows.Count : 0;
                             adapter.Fill(ds, tableName);
 
                             //将指定字段解密
@@ -472,9 +473,10 @@ namespace CYVEREL.CommonDAL
                                     string tableNameEncr = CYVEREL.CommonBLL.WinformHelper.List_Tab_Col[k][0];
                                     if (strSQL.Contains(tableNameEncr))
                                     {
-                                        string[] fields = new string[2];
-                                        fields[0] = i.ToString();
+                                        string[] fields = new string[3];
+                                        fields[0] = ds.Tables.IndexOf(tableName).ToString();
                                         fields[1] = CYVEREL.CommonBLL.WinformHelper.List_Tab_Col[k][1];
+                                        fields[2] = startRow.ToString();
                                         ListEncryption.Add(fields);
                                     }
                                 }
@@ -488,7 +490,7 @@ namespace CYVEREL.CommonDAL
                             {
                                 int di = Convert.ToInt32(ListEncryption[s][0].ToString());
                                 string[] cols = ListEncryption[s][1].Split(',');
-                                for (int i = 0; i < ds.Tables[di].Rows.Count; i++)
+                                for (int i = Convert.ToInt32(ListEncryption[s][2]); i < ds.Tables[di].Rows.Count; i++)
                                 {
                                     for (int j = 0; j < cols.Length; j++)
                                     {
@@ -757,11 +759,12 @@ namespace CYVEREL.CommonDAL
             try
             {
                 connection.Open();
-                SqlDataReader myReader = cmd.ExecuteReader();
+                SqlDataReader myReader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
                 return myReader;
             }
             catch (System.Data.SqlClient.SqlException E)
             {
+                connection.Close();
                 throw new Exception(E.Message);
             }
 
@@ -1025,14 +1028,14 @@ namespace CYVEREL.CommonDAL
                         if (SQLString.Contains(tableName))
                         {
                             string[] cols = CYVEREL.CommonBLL.WinformHelper.List_Tab_Col[k][1].Split(',');
-                            string[] strPars = SQLString.Split(',');
-                            for (int i = 0; i < strPars.Length; i++)
+                            for (int i = 0; i < cmdParms.Length; i++)
                             {
                                 for (int j = 0; j < cols.Length; j++)
                                 {
-                                    if (strPars[i].Contains(cols[j]) && cmdParms[i].Value != null && !string.IsNullOrEmpty(cmdParms[i].Value.ToString()))
+                                    if (string.Equals(cmdParms[i].ParameterName.TrimStart('@'), cols[j], StringComparison.OrdinalIgnoreCase) && cmdParms[i].Value != null && !string.IsNullOrEmpty(cmdParms[i].Value.ToString()))
                                     {
                                         cmdParms[i].Value = CYVEREL.CommonBLL.DEncrypt.DEncrypt.Encrypt_TC(cmdParms[i].Value.ToString(), CYVEREL.CommonBLL.WinformHelper.LKey);
+                                        break;
                                     }
                                 }
                             }
@@ -1125,7 +1128,7 @@ namespace CYVEREL.CommonDAL
                                 {
                                     for (int j = 0; j < cols.Length; j++)
                                     {
-                                        if (dt.Columns.Contains(cols[j]) && dt.Rows[i][cols[j]] != null && !string.IsNullOrEmpty(dt.Rows[i][cols[j]].ToString()))
+                                        if (dt.Rows[i].RowState != DataRowState.Deleted && dt.Columns.Contains(cols[j]) && dt.Rows[i][cols[j]] != null && !string.IsNullOrEmpty(dt.Rows[i][cols[j]].ToString()))
                                         {
                                             dt.Rows[i][cols[j]] = CYVEREL.CommonBLL.DEncrypt.DEncrypt.Encrypt_TC(dt.Rows[i][cols[j]].ToString(), CYVEREL.CommonBLL.WinformHelper.LKey);
                                         }
@@ -1136,6 +1139,7 @@ namespace CYVEREL.CommonDAL
                     }
                     catch
                     {
+                        throw;
                     }
                 }
                 using (SqlCommand comm = new SqlCommand(strSql, conn))
@@ -1149,7 +1153,8 @@ namespace CYVEREL.CommonDAL
                         comm.Connection = conn;
                         SqlDataAdapter da = new SqlDataAdapter(comm);
                         SqlCommandBuilder builder = new SqlCommandBuilder(da);
-                        int Int = da.Update(dt.GetChanges());
+                        DataTable changes = dt.GetChanges();
+                        int Int = changes == null ? 0 : da.Update(changes);
                         dt.AcceptChanges();
                         return Int;
                     }
@@ -1210,7 +1215,7 @@ namespace CYVEREL.CommonDAL
                                     {
                                         for (int k = 0; k < cols.Length; k++)
                                         {
-                                            if (dt.Columns.Contains(cols[k]) && dt.Rows[j][cols[k]] != null && !string.IsNullOrEmpty(dt.Rows[j][cols[k]].ToString()))
+                                            if (dt.Rows[j].RowState != DataRowState.Deleted && dt.Columns.Contains(cols[k]) && dt.Rows[j][cols[k]] != null && !string.IsNullOrEmpty(dt.Rows[j][cols[k]].ToString()))
                                             {
                                                 dt.Rows[j][cols[k]] = CYVEREL.CommonBLL.DEncrypt.DEncrypt.Encrypt_TC(dt.Rows[j][cols[k]].ToString(), CYVEREL.CommonBLL.WinformHelper.LKey);
                                             }
@@ -1221,6 +1226,7 @@ namespace CYVEREL.CommonDAL
                         }
                         catch
                         {
+                            throw;
                         }
                     }
                 }
@@ -1305,7 +1311,7 @@ namespace CYVEREL.CommonDAL
                             {
                                 for (int m = 0; m < cols.Length; m++)
                                 {
-                                    if (dt.Columns.Contains(cols[m]) && dt.Rows[i][cols[m]] != null && !string.IsNullOrEmpty(dt.Rows[i][cols[m]].ToString()))
+                                    if (dt.Rows[i].RowState != DataRowState.Deleted && dt.Columns.Contains(cols[m]) && dt.Rows[i][cols[m]] != null && !string.IsNullOrEmpty(dt.Rows[i][cols[m]].ToString()))
                                     {
                                         dt.Rows[i][cols[m]] = CYVEREL.CommonBLL.DEncrypt.DEncrypt.Encrypt_TC(dt.Rows[i][cols[m]].ToString(), CYVEREL.CommonBLL.WinformHelper.LKey);
                                     }
@@ -1316,6 +1322,7 @@ namespace CYVEREL.CommonDAL
                 }
                 catch
                 {
+                    throw;
                 }
             }
             using (SqlConnection conn = new SqlConnection(connectionString))
@@ -1331,7 +1338,8 @@ namespace CYVEREL.CommonDAL
                         comm.Connection = conn;
                         SqlDataAdapter da = new SqlDataAdapter(comm);
                         SqlCommandBuilder builder = new SqlCommandBuilder(da);
-                        int Int = da.Update(dt.GetChanges());
+                        DataTable changes = dt.GetChanges();
+                        int Int = changes == null ? 0 : da.Update(changes);
                         dt.AcceptChanges();
                         return Int;
                     }
@@ -1375,7 +1383,7 @@ namespace CYVEREL.CommonDAL
                             {
                                 for (int m = 0; m < cols.Length; m++)
                                 {
-                                    if (dt.Columns.Contains(cols[m]) && dt.Rows[i][cols[m]] != null && !string.IsNullOrEmpty(dt.Rows[i][cols[m]].ToString()))
+                                    if (dt.Rows[i].RowState != DataRowState.Deleted && dt.Columns.Contains(cols[m]) && dt.Rows[i][cols[m]] != null && !string.IsNullOrEmpty(dt.Rows[i][cols[m]].ToString()))
                                     {
                                         dt.Rows[i][cols[m]] = CYVEREL.CommonBLL.DEncrypt.DEncrypt.Encrypt_TC(dt.Rows[i][cols[m]].ToString(), CYVEREL.CommonBLL.WinformHelper.LKey);
                                     }
@@ -1386,6 +1394,7 @@ namespace CYVEREL.CommonDAL
                 }
                 catch
                 {
+                    throw;
                 }
             }
             conn = GalneLio.DEncrypt.Decrypt(conn);
@@ -1402,7 +1411,8 @@ namespace CYVEREL.CommonDAL
                         comm.Connection = _conn;
                         SqlDataAdapter da = new SqlDataAdapter(comm);
                         SqlCommandBuilder builder = new SqlCommandBuilder(da);
-                        int Int = da.Update(dt.GetChanges());
+                        DataTable changes = dt.GetChanges();
+                        int Int = changes == null ? 0 : da.Update(changes);
                         dt.AcceptChanges();
                         return Int;
                     }
@@ -1586,7 +1596,7 @@ namespace CYVEREL.CommonDAL
                                 {
                                     for (int m = 0; m < cols.Length; m++)
                                     {
-                                        if (ds.Tables[0].Columns.Contains(cols[m]) && ds.Tables[0].Rows[i][cols[m]] != null && !string.IsNullOrEmpty(ds.Tables[0].Rows[i][cols[m]].ToString()))
+                                        if (ds.Tables[0].Rows[i].RowState != DataRowState.Deleted && ds.Tables[0].Columns.Contains(cols[m]) && ds.Tables[0].Rows[i][cols[m]] != null && !string.IsNullOrEmpty(ds.Tables[0].Rows[i][cols[m]].ToString()))
                                         {
                                             ds.Tables[0].Rows[i][cols[m]] = CYVEREL.CommonBLL.DEncrypt.DEncrypt.Encrypt_TC(ds.Tables[0].Rows[i][cols[m]].ToString(), CYVEREL.CommonBLL.WinformHelper.LKey);
                                         }
@@ -1597,6 +1607,7 @@ namespace CYVEREL.CommonDAL
                     }
                     catch
                     {
+                        throw;
                     }
                 }
                 using (SqlCommand comm = new SqlCommand(strSql, conn))
@@ -1611,7 +1622,11 @@ namespace CYVEREL.CommonDAL
                         SqlDataAdapter da = new SqlDataAdapter(comm);
                         SqlCommandBuilder builder = new SqlCommandBuilder(da);
 
-                        da.Update(ds.GetChanges());
+                        DataSet changes = ds.GetChanges();
+                        if (changes != null)
+                        {
+                            da.Update(changes);
+                        }
                         ds.AcceptChanges();
                         return 1;
                     }
@@ -1674,7 +1689,13 @@ namespace CYVEREL.CommonDAL
                     for (int i = 0; i < Count; i++)
                     {
                         DataRow drCurrent = dt.NewRow();
-                        drCurrent = dr[i];
+                        foreach (DataColumn dc in dt.Columns)
+                        {
+                            if (dr[i].Table.Columns.Contains(dc.ColumnName))
+                            {
+                                drCurrent[dc.ColumnName] = dr[i][dc.ColumnName];
+                            }
+                        }
                         dt.Rows.Add(drCurrent);
                     }
 
@@ -1722,7 +1743,7 @@ namespace CYVEREL.CommonDAL
                             {
                                 for (int m = 0; m < cols.Length; m++)
                                 {
-                                    if (dt.Columns.Contains(cols[m]) && dt.Rows[i][cols[m]] != null && !string.IsNullOrEmpty(dt.Rows[i][cols[m]].ToString()))
+                                    if (dt.Rows[i].RowState != DataRowState.Deleted && dt.Columns.Contains(cols[m]) && dt.Rows[i][cols[m]] != null && !string.IsNullOrEmpty(dt.Rows[i][cols[m]].ToString()))
                                     {
                                         dt.Rows[i][cols[m]] = CYVEREL.CommonBLL.DEncrypt.DEncrypt.Encrypt_TC(dt.Rows[i][cols[m]].ToString(), CYVEREL.CommonBLL.WinformHelper.LKey);
                                     }
@@ -1733,6 +1754,7 @@ namespace CYVEREL.CommonDAL
                 }
                 catch
                 {
+                    throw;
                 }
             }
             using (SqlConnection conn = new SqlConnection(connectionString))
@@ -1752,7 +1774,11 @@ namespace CYVEREL.CommonDAL
                             {
                                 using (SqlCommandBuilder builder = new SqlCommandBuilder(da))
                                 {
-                                    da.Update(dt.GetChanges());
+                                    DataTable changes = dt.GetChanges();
+                                    if (changes != null)
+                                    {
+                                        da.Update(changes);
+                                    }
                                 }
                             }
                             //获取更新之后一些需要处理的数据
@@ -1825,14 +1851,14 @@ namespace CYVEREL.CommonDAL
                         if (SQLString.Contains(tableName))
                         {
                             string[] cols = CYVEREL.CommonBLL.WinformHelper.List_Tab_Col[k][1].Split(',');
-                            string[] strPars = SQLString.Split(',');
-                            for (int i = 0; i < strPars.Length; i++)
+                            for (int i = 0; i < cmdParms.Length; i++)
                             {
                                 for (int j = 0; j < cols.Length; j++)
                                 {
-                                    if (strPars[i].Contains(cols[j]) && cmdParms[i].Value != null && !string.IsNullOrEmpty(cmdParms[i].Value.ToString()))
+                                    if (string.Equals(cmdParms[i].ParameterName.TrimStart('@'), cols[j], StringComparison.OrdinalIgnoreCase) && cmdParms[i].Value != null && !string.IsNullOrEmpty(cmdParms[i].Value.ToString()))
                                     {
                                         cmdParms[i].Value = CYVEREL.CommonBLL.DEncrypt.DEncrypt.Encrypt_TC(cmdParms[i].Value.ToString(), CYVEREL.CommonBLL.WinformHelper.LKey);
+                                        break;
                                     }
                                 }
                             }
@@ -2050,9 +2076,10 @@ namespace CYVEREL.CommonDAL
                 catch (Exception e)
                 {
                     trans.Rollback();
-                    strSQLs.Insert(0, "报错语句：");
-                    strSQLs.Add("异常信息：" + e.StackTrace);
-                    Log(strSQLs.ToArray());
+                    List<string> logMsgs = new List<string>(strSQLs);
+                    logMsgs.Insert(0, "报错语句：");
+                    logMsgs.Add("异常信息：" + e.StackTrace);
+                    Log(logMsgs.ToArray());
                     return 0;
                 }
                 finally
@@ -2094,9 +2121,10 @@ namespace CYVEREL.CommonDAL
                 catch (Exception e)
                 {
                     trans.Rollback();
-                    strSQLs.Insert(0, "报错语句：");
-                    strSQLs.Add("异常信息：" + e.StackTrace);
-                    Log(strSQLs.ToArray());
+                    List<string> logMsgs = new List<string>(strSQLs);
+                    logMsgs.Insert(0, "报错语句：");
+                    logMsgs.Add("异常信息：" + e.StackTrace);
+                    Log(logMsgs.ToArray());
                     return 0;
                 }
                 finally
@@ -2184,12 +2212,13 @@ namespace CYVEREL.CommonDAL
             try
             {
                 PrepareCommand(cmd, connection, null, SQLString, cmdParms);
-                SqlDataReader myReader = cmd.ExecuteReader();
+                SqlDataReader myReader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
                 cmd.Parameters.Clear();
                 return myReader;
             }
             catch (System.Data.SqlClient.SqlException E)
             {
+                connection.Close();
                 throw new Exception(E.Message);
             }
         }
@@ -2298,7 +2327,7 @@ namespace CYVEREL.CommonDAL
             connection.Open();
             SqlCommand command = BuildQueryCommand(connection, storedProcName, parameters);
             command.CommandType = CommandType.StoredProcedure;
-            SqlDataReader returnReader = command.ExecuteReader();
+            SqlDataReader returnReader = command.ExecuteReader(CommandBehavior.CloseConnection);
             return returnReader;
         }
 
@@ -2411,12 +2440,18 @@ namespace CYVEREL.CommonDAL
         /// <summary>
         /// 创建数据库连接
         /// </summary>
-        static SqlConnection con = new SqlConnection(DbHelper.connectionString);
+        [ThreadStatic]
+        static SqlConnection con;
         private static object lockObj = new object();
         private static void Open()
         {
+            if (con == null)
+            {
+                con = new SqlConnection(DbHelper.connectionString);
+            }
             if (con.State == System.Data.ConnectionState.Closed)
             {
+                con.ConnectionString = DbHelper.connectionString;
                 try
                 {
                     con.Open();
@@ -2659,7 +2694,7 @@ namespace CYVEREL.CommonDAL
         /// <returns></returns>
         public static SqlDataReader ReturnDataReader(string strSql)
         {
-            if (con.State == System.Data.ConnectionState.Closed)
+            if (con == null || con.State == System.Data.ConnectionState.Closed)
                 Open();
             SqlCommand myCommand = new SqlCommand(strSql, con);
             SqlDataReader myReader = myCommand.ExecuteReader();
@@ -2676,7 +2711,7 @@ namespace CYVEREL.CommonDAL
         public static bool EditDatabase(string strSql)
         {
             bool TrueORFalse = false;
-            if (con.State != ConnectionState.Open)
+            if (con == null || con.State != ConnectionState.Open)
             {
                 Open();
             }
@@ -2980,14 +3015,14 @@ namespace CYVEREL.CommonDAL
                                         if (strSQL.Contains(tableName))
                                         {
                                             string[] cols = CYVEREL.CommonBLL.WinformHelper.List_Tab_Col[k][1].Split(',');
-                                            string[] strPars = strSQL.Split(',');
-                                            for (int p = 0; p < strPars.Length; p++)
+                                            for (int p = 0; p < cmdParms.Length; p++)
                                             {
                                                 for (int j = 0; j < cols.Length; j++)
                                                 {
-                                                    if (strPars[p].Contains(cols[j]) && cmdParms[p].Value != null && !string.IsNullOrEmpty(cmdParms[p].Value.ToString()))
+                                                    if (string.Equals(cmdParms[p].ParameterName.TrimStart('@'), cols[j], StringComparison.OrdinalIgnoreCase) && cmdParms[p].Value != null && !string.IsNullOrEmpty(cmdParms[p].Value.ToString()))
                                                     {
                                                         cmdParms[p].Value = CYVEREL.CommonBLL.DEncrypt.DEncrypt.Encrypt_TC(cmdParms[p].Value.ToString(), CYVEREL.CommonBLL.WinformHelper.LKey);
+                                                        break;
                                                     }
                                                 }
                                             }
@@ -3030,9 +3065,10 @@ namespace CYVEREL.CommonDAL
                 catch (Exception e)
                 {
                     trans.Rollback();
-                    strSQLs.Insert(0, "报错语句：");
-                    strSQLs.Add("异常信息：" + e.StackTrace);
-                    Log(strSQLs.ToArray());
+                    List<string> logMsgs = new List<string>(strSQLs);
+                    logMsgs.Insert(0, "报错语句：");
+                    logMsgs.Add("异常信息：" + e.StackTrace);
+                    Log(logMsgs.ToArray());
                     return 0;
                 }
                 finally
