@@ -80,7 +80,7 @@ namespace CYVEREL.CommonDAL
                                     {
                                         for (int j = 0; j < oldcols.Length; j++)
                                         {
-                                            if (dt.Columns.Contains(oldcols[j]) && dt.Rows[i][oldcols[j]] != null && !string.IsNullOrEmpty(dt.Rows[i][oldcols[j]].ToString()))
+                                            if (dt.Rows[i].RowState != DataRowState.Deleted && dt.Columns.Contains(oldcols[j]) && dt.Rows[i][oldcols[j]] != null && !string.IsNullOrEmpty(dt.Rows[i][oldcols[j]].ToString()))
                                             {
                                                 dt.Rows[i][oldcols[j]] = CYVEREL.CommonBLL.DEncrypt.DEncrypt.Encrypt_TC(dt.Rows[i][oldcols[j]].ToString(), WinformHelper.LKey);
                                             }
@@ -92,6 +92,7 @@ namespace CYVEREL.CommonDAL
                         }
                         catch
                         {
+                            throw;
                         }
                     }
 
@@ -188,7 +189,7 @@ namespace CYVEREL.CommonDAL
                                     {
                                         for (int j = 0; j < oldcols.Length; j++)
                                         {
-                                            if (dt.Columns.Contains(oldcols[j]) && dt.Rows[i][oldcols[j]] != null && !string.IsNullOrEmpty(dt.Rows[i][oldcols[j]].ToString()))
+                                            if (dt.Rows[i].RowState != DataRowState.Deleted && dt.Columns.Contains(oldcols[j]) && dt.Rows[i][oldcols[j]] != null && !string.IsNullOrEmpty(dt.Rows[i][oldcols[j]].ToString()))
                                             {
                                                 dt.Rows[i][oldcols[j]] = CYVEREL.CommonBLL.DEncrypt.DEncrypt.Decrypt_TC(dt.Rows[i][oldcols[j]].ToString(), WinformHelper.LKey);
                                             }
@@ -200,6 +201,7 @@ namespace CYVEREL.CommonDAL
                         }
                         catch
                         {
+                            throw;
                         }
                     }
 
