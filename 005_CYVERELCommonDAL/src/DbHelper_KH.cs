@@ -127,7 +127,7 @@ namespace CYVEREL.CommonDAL
                 }
                 catch (SqlException)
                 {
-                    return ds;
+                    throw;
                 }
                 finally
                 {
