@@ -186,7 +186,7 @@ namespace CYVEREL.DAL
             strSqlQJPJ.AppendLine("BZRQ FROM K WHERE [KEY]=1 " + strWhere3);
 
 
-            return DbHelper.Query(strSql.ToString());
+            return DbHelper.Query(strSql.ToString() + strSqlQJPJ.ToString());
         }
 
         /// <summary>
