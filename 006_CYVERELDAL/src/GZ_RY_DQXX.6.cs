@@ -92,7 +92,7 @@ namespace CYVEREL.DAL
             {
                 sbWhile = " select " + jtdwhjAliasName + "='" + EndDateMin + "'," + string.Join(",", arrAllField) + " from gz_gwgz26 jtdwhj where E0188 = '33' and E0186 = '36' and C_ZYLX in ('11','12','32','34')" + sbWhereX;
             }
-            if (monContract.CompareTo(EndDateMin) < 0)
+            if (monContract.CompareTo(EndDateMin) < 0 || string.IsNullOrWhiteSpace(sbWhile))
             {
                 sbWhile2 = " select " + jtdwhjAliasName + "," + string.Join(",", arrAllField) + " from gz_gwgz26 jtdwhj where E0188 = '33' and E0186 = '36' and C_ZYLX in ('11','12','32','34')" + sbWhereX2;
             }
