@@ -1529,7 +1529,7 @@ namespace CYVEREL.DAL
             strSql.Append(" ISNULL(XJ_Q,0) AS XJ_Q,  ISNULL(JB_Q,0) AS JB_Q,  ");
             strSql.Append(" ISNULL(DC_Q,0) AS DC_Q,");
             strSql.Append(" b.ZJLX   FROM GZ_RY_GZJL a  ,GZ_JJNY b ");
-            strSql.Append(" WHERE  a.BHYYBM =  @DWBM  and YJSSJ>=convert(numeric,@N) ");
+            strSql.Append(" WHERE  a.BHYYBM =  @DWBM ");
             strSql.Append(" and a.BHYYBM = b.DWBM ");
             strSql.Append(" and (YJSSJ<convert(numeric,@N) or (YJSSJ=convert(numeric,@N) and b.JJLX<>1))");
             strSql.Append(" and b.DWBM = @DWBM and convert(numeric,a.GZSFBM) >= convert(numeric,@N) ");
@@ -1626,7 +1626,7 @@ namespace CYVEREL.DAL
         public System.Data.DataSet GetZZYC(int XTN,string YCDW)
         {
             int XT = XTN + 1;
-            int XT3 = XTN - 3;
+            int XT3 = XTN + 3;
             SqlParameter[] parameters = {
                     new SqlParameter("@YCDW", SqlDbType.VarChar)};
             parameters[0].Value = (object)YCDW ?? DBNull.Value;
