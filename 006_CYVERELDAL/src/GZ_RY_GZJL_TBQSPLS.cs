@@ -311,7 +311,8 @@ namespace CYVEREL.DAL
             strSql.Append("BY20=@BY20,");
             strSql.Append("ZGJSPSJ=@ZGJSPSJ,");
             strSql.Append("ZGJSPBZ=@ZGJSPBZ,");
-            strSql.Append("ZGJSPRY=@ZGJSPRY");
+            strSql.Append("ZGJSPRY=@ZGJSPRY,");
+            strSql.Append("QXXFBZ=@QXXFBZ");
             strSql.Append(" where TBNY=@TBNY and RYBM=@RYBM and GZLSH=@GZLSH and GZSFBM=@GZSFBM and LX=@LX ");
 			SqlParameter[] parameters = {
 					new SqlParameter("@BHYYBM", SqlDbType.VarChar,6),
