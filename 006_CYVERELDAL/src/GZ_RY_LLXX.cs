@@ -948,6 +948,10 @@ namespace CYVEREL.DAL
                 strSql.Append("order by T.LLLSH desc");
             }
             strSql.Append(")AS Row, LLLSH,RYBM,KSSJ,JSSJ,XXGZJL,ZWMC,ZWGZDYBM,RZWH,GZDW,DWXZ,GZDD,GZQKSM,JSGLBZ,SPJGYJ,BZ,SPBZ,SPSJ,SPRY,BY1,BY2,BY3,BY4,BY5,ZWGWGZ,GWMC,XJ,XJGZ,TGBFJE,JB,JBDC,JBJSDJGZ,ZGJSPSJ,ZGJSPBZ,ZGJSPRY ");
+            if (ZCZUtil.ryll_tgxx == "Y")
+            {
+                strSql.Append(",KFJSGZNX,BY6,BY7,BY8,BY9,BY10,BY11,BY12,BY13,BY14,BY15,JXJXGZ_JDZ,JLGZ_JDZ,JRZYJT_JDZ,QTBT_JDZ ");
+            }
             strSql.Append(" FROM GZ_RY_LLXX T ");
             if (!string.IsNullOrEmpty(strWhere.Trim()))
             {
