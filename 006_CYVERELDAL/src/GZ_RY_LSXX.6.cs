@@ -76,7 +76,7 @@ namespace CYVEREL.DAL {
 			else {
 				strSql.Append("order by T.ID desc");
 			}
-			strSql.Append(")AS Row, T.*  from DSA_RSGZ5.GZ_RY_LSXX T ");
+			strSql.Append(")AS Row, T.*  from "+DSPage.P_MyAccessDBName+".GZ_RY_LSXX T ");
 			if (!string.IsNullOrEmpty(strWhere.Trim())) {
 				strSql.Append(" WHERE " + strWhere);
 			}
