@@ -27,33 +27,34 @@ namespace CYVEREL.DAL
             
             sb.AppendLine(" WITH gzb AS(");
             sb.AppendLine("  SELECT rybh,rsbm FROM GZ_RY_LSXX "+sql1+" group by rybh,rsbm)");
+            sb.AppendLine(" SELECT 995 as sjlx, count(1) as sjxh ");
 
             if (pjfs == 0)//平均五舍六入
             {
                 foreach (string item in arrAllField)
                 {
-                    sb.AppendLine(",  round(sum(isnull(" + item + ",0)),2) AS " + item);
+                    sb.AppendLine(",  round(sum(isnull(" + item + ",0))," + ys.ToString() + ") AS " + item);
                 }
             }
             else if (pjfs == 1)//进一法
             {
                 foreach (string item in arrAllField)
                 {
-                    sb.AppendLine(",  round(sum(isnull(" + item + ",0)),2) AS " + item);
+                    sb.AppendLine(",  ceiling(sum(isnull(" + item + ",0)) * power(10," + ys.ToString() + ")) / power(10," + ys.ToString() + ") AS " + item);
                 }
             }
             else if (pjfs == 2)//去尾法
             {
                 foreach (string item in arrAllField)
                 {
-                    sb.AppendLine(",  round(sum(isnull(" + item + ",0)),2) AS " + item);
+                    sb.AppendLine(",  round(sum(isnull(" + item + ",0))," + ys.ToString() + ",1) AS " + item);
                 }
             }
             else if (pjfs == 3)//让尾法
             {
                 foreach (string item in arrAllField)
                 {
-                    sb.AppendLine(",  round(sum(isnull(" + item + ",0)),2) AS " + item);
+                    sb.AppendLine(",  round(sum(isnull(" + item + ",0))," + ys.ToString() + ") AS " + item);
                 }
             }
 
