@@ -330,7 +330,7 @@ namespace CYVEREL.DAL
                 return false;
             }
             strSql.Append(ColAndVal);
-            strSql.Append("" + JTDYBM + "" + ZJBM + "");
+            strSql.Append("" + (JTDYBM ?? "").Replace("'", "''") + "" + (ZJBM ?? "").Replace("'", "''") + "");
             int rows = DbHelper.ExecuteSql(strSql.ToString());
             if (rows > 0)
             {
@@ -351,7 +351,7 @@ namespace CYVEREL.DAL
             }
             StringBuilder strSql = new StringBuilder();
             strSql.Append("" + ColCode + "");
-            strSql.Append("" + JTDYBM + "" + ZJBM + "");
+            strSql.Append("" + (JTDYBM ?? "").Replace("'", "''") + "" + (ZJBM ?? "").Replace("'", "''") + "");
             DataSet ds = DbHelper.Query(strSql.ToString());
             if (ds != null)
             {
