@@ -55,6 +55,7 @@ namespace CYVEREL.DALFactory
                 }
                 catch
                 {
+                    throw;
                 }
             }
             return objType;
