@@ -14,7 +14,7 @@ namespace CYVEREL.DRAVOMEX.BLL
         public string GetZCZ(string ZCND, string ZCMC, string SSQY)
         {
             object zcInfo = DbHelper.GetSingle("SELECT ZCQZ FROM GZ_XZZC WHERE ZCND='" + EscapeSql(ZCND) + "' AND ZCMC='" + EscapeSql(ZCMC) + "' AND SSQH='" + EscapeSql(SSQY) + "'");
-            if (zcInfo == null)
+            if (zcInfo == null && SSQY != null && SSQY.Length >= 4)
             {
                 zcInfo = DbHelper.GetSingle("SELECT ZCQZ FROM GZ_XZZC WHERE ZCND='" + EscapeSql(ZCND) + "' AND ZCMC='" + EscapeSql(ZCMC) + "' AND SSQH='" + EscapeSql(SSQY.Substring(0, 4)) + "'");
             }
