@@ -338,7 +338,7 @@ namespace CYVEREL.DRAVOMEX.View.NBSCLC
             sfcyList.ForEach(p => p.SFCY = "1");
             //3.女8天以上
             //7.与当前户主关系不为户主、配偶的因重婚合法配偶及全非婚生子女
-            sfcyList = list.Where(p => p.YHCJ == "1" && p.JMZS != "1" && p.BGQZT != "1" && p.BGQZT != "2" &&p.BGQZT != "8" && p.NGSC >= 96 && p.GXMC != "户主" && p.GXMC != "配偶" && p.JZFBZ != "1" &&p.JZFBZ != "2" && p.GXMC != "全非婚生子女" && p.GXMC != "全重婚生子女").ToList();
+            sfcyList = list.Where(p => p.YHCJ == "1" && p.JMZS != "1" && p.BGQZT != "1" && p.BGQZT != "2" &&p.BGQZT != "8" && p.NGSC >= 96 && p.XB != "1" && p.GXMC != "户主" && p.GXMC != "配偶" && p.JZFBZ != "1" &&p.JZFBZ != "2" && p.GXMC != "全非婚生子女" && p.GXMC != "全重婚生子女").ToList();
             eList.AddRange(sfcyList);
             sfcyList.ForEach(p => p.SFCY = "1");
             //7 要获取性别为男的
