@@ -207,12 +207,15 @@ namespace CYVEREL.DRAVOMEX.View.ZZB
             switch (BusinessCore.CurLCXX.LCJD)
             {
                 case (int)LCJD_enum.生成人员:
+                    subForm_SCRY?.Dispose();
                     subForm_SCRY = null;
                     break;
                 case (int)LCJD_enum.补录信息:
+                    subForm_BLJT?.Dispose();
                     subForm_BLJT = null;
                     break;
                 case (int)LCJD_enum.生成年报:
+                    subForm_SCNB?.Dispose();
                     subForm_SCNB = null;
                     break;
                 default:
@@ -389,8 +392,9 @@ namespace CYVEREL.DRAVOMEX.View.ZZB
         {
             System.Diagnostics.Process myprocess = new System.Diagnostics.Process();
             myprocess.StartInfo.FileName = "RUNDLL32.EXE";
-            myprocess.StartInfo.Arguments = url;
+            myprocess.StartInfo.Arguments = "url.dll,FileProtocolHandler " + url;
             myprocess.Start();
+            myprocess.Dispose();
         }
 
         protected override void Dispose(bool disposing)
