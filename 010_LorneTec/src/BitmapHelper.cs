@@ -22,11 +22,13 @@ namespace LorneTec
             try
             {
                 myMemoryStream = new MemoryStream(Bytes);
-                Image sourceImage = new Bitmap(myMemoryStream);
-                // The copy holds its own pixel data, so it stays usable after the stream it was
-                // decoded from is closed in the finally block.
-                Bitmap myBitmap = new Bitmap(sourceImage);
-                return myBitmap;
+                using (Image sourceImage = new Bitmap(myMemoryStream))
+                {
+                    // The copy holds its own pixel data, so it stays usable after the stream it was
+                    // decoded from is closed in the finally block.
+                    Bitmap myBitmap = new Bitmap(sourceImage);
+                    return myBitmap;
+                }
             }
             catch (ArgumentNullException ex)
             {
