@@ -115,8 +115,6 @@ namespace LorneTec
 
             g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
 
-            baseColor = SkinBase.baseColor;
-
             Color borderColor, outColor, fillColor;
             bool showBorder = false;
             if (Enabled)
