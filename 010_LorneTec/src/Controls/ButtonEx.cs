@@ -49,8 +49,8 @@ namespace LorneTec.Controls
             {
                 _cs = CtlState.MouseDown;
                 this.Invalidate();
-                base.OnMouseDown(e);
             }
+            base.OnMouseDown(e);
         }
         /// <summary>
         /// 释放鼠标按钮时发生-重写
@@ -206,6 +206,7 @@ namespace LorneTec.Controls
 			g.DrawString(this.Text, this.Font, _fontbrush, rcText, format2);
 			/*释放资源*/
             _fontbrush.Dispose();
+			format2.Dispose();
 		}
         [System.ComponentModel.Description("背景图片")]
         [System.ComponentModel.Category("属性说明")]
