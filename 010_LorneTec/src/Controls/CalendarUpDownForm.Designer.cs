@@ -681,7 +681,7 @@ namespace LorneTec.Controls
             this.yearLabel.Name = "Bst3WbRKe3";
             this.yearLabel.Size = new System.Drawing.Size(24, 16);
             this.yearLabel.TabIndex = 51;
-            this.yearLabel.Text = "月份";
+            this.yearLabel.Text = "年份";
             // 
             // monthPanel
             // 
@@ -704,7 +704,7 @@ namespace LorneTec.Controls
             this.monthLabel.Name = "i903l6CdlO";
             this.monthLabel.Size = new System.Drawing.Size(24, 16);
             this.monthLabel.TabIndex = 52;
-            this.monthLabel.Text = "天数";
+            this.monthLabel.Text = "月份";
             // 
             // dayPanel
             // 
