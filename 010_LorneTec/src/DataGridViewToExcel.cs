@@ -13,6 +13,15 @@ namespace LorneTec
 {
 	public class DataGridViewToExcel
 	{
+		private static string CsvField(string value)
+		{
+			if (string.IsNullOrEmpty(value) || value.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) < 0)
+			{
+				return value;
+			}
+			return "\"" + value.Replace("\"", "\"\"") + "\"";
+		}
+
 		/// <summary>
 		/// Save the dataGridView to a csv file which can be opened by Microsoft Office Excel.
 		/// </summary>
@@ -27,7 +36,7 @@ namespace LorneTec
 			sfd.RestoreDirectory = true;
 			sfd.CreatePrompt = true;
 			sfd.Title = "导出文件保存对话框";
-			sfd.FileName = "yyyyMMdd-HHmmss";
+			sfd.FileName = DateTime.Now.ToString("yyyyMMdd-HHmmss");
 
 			//Show save file dialog and open a specific file to write data from dataGridView.
 			if (sfd.ShowDialog() == DialogResult.OK)
@@ -51,7 +60,7 @@ namespace LorneTec
 						{
 							output += ",";
 						}
-						output += dgv.Columns[i].HeaderText;
+						output += CsvField(dgv.Columns[i].HeaderText);
 					}
 					writer.WriteLine(output);
 
@@ -72,7 +81,7 @@ namespace LorneTec
 							}
 							else
 							{
-								_out += dgv.Rows[j].Cells[k].Value.ToString().Trim();
+								_out += CsvField(dgv.Rows[j].Cells[k].Value.ToString().Trim());
 							}
 						}
 						writer.WriteLine(_out);
@@ -88,7 +97,7 @@ namespace LorneTec
 					// The full exception text is shown, and after the return the finally block
 					// still closes the writer and the stream.
 					MessageBoxEx box = new MessageBoxEx(ex.ToString(), (System.Drawing.Image)null);
-					box.ShowDialog();
+					using (box) box.ShowDialog();
 					return;
 				}
 				finally
