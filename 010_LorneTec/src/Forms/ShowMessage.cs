@@ -34,7 +34,10 @@ namespace LorneTec.Forms
             msgbox.Use_UserICON = _UseUserICON;
 			//设置背景色
             msgbox.BackColor = SkinBase.formColor;
-            return msgbox.ShowDialog();
+            using (msgbox)
+            {
+                return msgbox.ShowDialog();
+            }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
  
@@ -50,7 +53,7 @@ namespace LorneTec.Forms
             }
             //设置背景色
             msgbox.BackColor = SkinBase.formColor;
-            return msgbox.ShowDialog(owner);
+            using (msgbox) return msgbox.ShowDialog(owner);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
  
@@ -65,7 +68,7 @@ namespace LorneTec.Forms
             }
             //设置背景色
             msgbox.BackColor = SkinBase.formColor;
-            return msgbox.ShowDialog();
+            using (msgbox) return msgbox.ShowDialog();
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
  
@@ -80,7 +83,7 @@ namespace LorneTec.Forms
             }
             //设置背景色
             msgbox.BackColor = SkinBase.formColor;
-            return msgbox.ShowDialog(owner);
+            using (msgbox) return msgbox.ShowDialog(owner);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 
@@ -95,7 +98,7 @@ namespace LorneTec.Forms
             }
             //设置背景色
             msgbox.BackColor = SkinBase.formColor;
-            return msgbox.ShowDialog();
+            using (msgbox) return msgbox.ShowDialog();
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 
@@ -110,7 +113,7 @@ namespace LorneTec.Forms
             }
             //设置背景色
             msgbox.BackColor = SkinBase.formColor;
-            return msgbox.ShowDialog(owner);
+            using (msgbox) return msgbox.ShowDialog(owner);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
  
@@ -125,7 +128,7 @@ namespace LorneTec.Forms
             }
             //设置背景色
             msgbox.BackColor = SkinBase.formColor;
-            return msgbox.ShowDialog();
+            using (msgbox) return msgbox.ShowDialog();
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
  
@@ -140,7 +143,7 @@ namespace LorneTec.Forms
             }
             //设置背景色
             msgbox.BackColor = SkinBase.formColor;
-            return msgbox.ShowDialog(owner);
+            using (msgbox) return msgbox.ShowDialog(owner);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
  
@@ -155,7 +158,7 @@ namespace LorneTec.Forms
             }
             //设置背景色
             msgbox.BackColor = SkinBase.formColor;
-            return msgbox.ShowDialog();
+            using (msgbox) return msgbox.ShowDialog();
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
  
@@ -170,7 +173,7 @@ namespace LorneTec.Forms
             }
             //设置背景色
             msgbox.BackColor = SkinBase.formColor;
-            return msgbox.ShowDialog(owner);
+            using (msgbox) return msgbox.ShowDialog(owner);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
  
@@ -185,7 +188,7 @@ namespace LorneTec.Forms
             }
             //设置背景色
             msgbox.BackColor = SkinBase.formColor;
-            return msgbox.ShowDialog();
+            using (msgbox) return msgbox.ShowDialog();
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
  
@@ -200,7 +203,7 @@ namespace LorneTec.Forms
             }
             //设置背景色
             msgbox.BackColor = SkinBase.formColor;
-            return msgbox.ShowDialog(owner);
+            using (msgbox) return msgbox.ShowDialog(owner);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
  
@@ -271,7 +274,7 @@ namespace LorneTec.Forms
 			}
 			//设置背景色
             msgbox.BackColor = SkinBase.formColor;
-			return msgbox.ShowDialog();
+			using (msgbox) return msgbox.ShowDialog();
 		}
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
  
@@ -286,7 +289,7 @@ namespace LorneTec.Forms
 			}
 			//设置背景色
             msgbox.BackColor = SkinBase.formColor;
-			return msgbox.ShowDialog(owner);
+			using (msgbox) return msgbox.ShowDialog(owner);
 		}
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
  
@@ -301,7 +304,7 @@ namespace LorneTec.Forms
 			}
 			//设置背景色
             msgbox.BackColor = SkinBase.formColor;
-			return msgbox.ShowDialog();
+			using (msgbox) return msgbox.ShowDialog();
 		}
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
  
@@ -316,7 +319,7 @@ namespace LorneTec.Forms
 			}
 			//设置背景色
             msgbox.BackColor = SkinBase.formColor;
-			return msgbox.ShowDialog(owner);
+			using (msgbox) return msgbox.ShowDialog(owner);
 		}
 	}
 }
