@@ -67,9 +67,11 @@ namespace LorneTec
             points.Add(new Point(1, height - 5));
             points.Add(new Point(0, height - 5));
             var pts = points.ToArray();
-            GraphicsPath path = new GraphicsPath();
-            path.AddPolygon(pts);
-            frm.Region = new Region(path);
+            using (GraphicsPath path = new GraphicsPath())
+            {
+                path.AddPolygon(pts);
+                frm.Region = new Region(path);
+            }
         }
 
         /// <summary>
