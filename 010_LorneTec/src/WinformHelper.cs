@@ -21,6 +21,7 @@ namespace LorneTec
         public static string strNodeName = "";
         public static int num = 0;
         public static int SearchCount = 0;
+        private static bool isInAfterCheck = false;
 
         public static string Time6 = "";
         public static string Time8 = "";
@@ -49,15 +50,24 @@ namespace LorneTec
         /// </summary>
         public static void TreeViewAfterCheck(object sender, TreeViewEventArgs e)
         {
-            if (e.Node.Checked)
+            if (isInAfterCheck) return;
+            isInAfterCheck = true;
+            try
             {
-                WinformHelper.CheckAllChild(e.Node);
-                WinformHelper.CheckAllParent(e.Node);
+                if (e.Node.Checked)
+                {
+                    WinformHelper.CheckAllChild(e.Node);
+                    WinformHelper.CheckAllParent(e.Node);
+                }
+                else
+                {
+                    WinformHelper.UnCheckAllChild(e.Node);
+                    WinformHelper.UnCheckAllParent(e.Node);
+                }
             }
-            else
+            finally
             {
-                WinformHelper.UnCheckAllChild(e.Node);
-                WinformHelper.UnCheckAllParent(e.Node);
+                isInAfterCheck = false;
             }
         }
 
@@ -748,8 +758,7 @@ namespace LorneTec
                 int cols = dgvIn.Columns.Count;
                 foreach (DataGridViewRow dgvr in dgvOut.SelectedRows)
                 {
-                    dgvIn.Rows.Add();
-                    index = dgvIn.Rows.Count - 1;
+                    index = dgvIn.Rows.Add();
                     for (int i = 0; i < cols; i++)
                     {
                         dgvIn.Rows[index].Cells[i].Value = dgvr.Cells[i].Value;
@@ -1047,7 +1056,7 @@ namespace LorneTec
                     DataGridViewRow dgvRow = dgv.Rows[i];
                     for (int j = 0; j < cols.Length; j++)
                     {
-                        if (dgvRow.Cells[cols[j]].Value.ToString().Contains(key))
+                        if (Convert.ToString(dgvRow.Cells[cols[j]].Value).Contains(key))
                         {
                             dgvRow.Selected = true;
                             has = true;
@@ -1238,7 +1247,8 @@ namespace LorneTec
                 try
                 {
                     DateTime birthday = Convert.ToDateTime(rq);
-                    age = (DateTime.Now - birthday).Days / 365;
+                    age = DateTime.Today.Year - birthday.Year;
+                    if (DateTime.Today < birthday.AddYears(age)) age--;
                 }
                 catch
                 {
