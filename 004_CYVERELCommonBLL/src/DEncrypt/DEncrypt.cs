@@ -185,10 +185,15 @@ namespace CYVEREL.CommonBLL.DEncrypt
         /// <returns>密文</returns>
         public static byte[] Encrypt(byte[] original, byte[] key)
         {
-            System.Security.Cryptography.TripleDESCryptoServiceProvider des = new System.Security.Cryptography.TripleDESCryptoServiceProvider();
-            des.Key = MakeMD5(key);
-            des.Mode = System.Security.Cryptography.CipherMode.ECB;
-            return des.CreateEncryptor().TransformFinalBlock(original, 0, original.Length);
+            using (System.Security.Cryptography.TripleDESCryptoServiceProvider des = new System.Security.Cryptography.TripleDESCryptoServiceProvider())
+            {
+                des.Key = MakeMD5(key);
+                des.Mode = System.Security.Cryptography.CipherMode.ECB;
+                using (System.Security.Cryptography.ICryptoTransform transform = des.CreateEncryptor())
+                {
+                    return transform.TransformFinalBlock(original, 0, original.Length);
+                }
+            }
         }
 
         /// <summary>
@@ -199,10 +204,15 @@ namespace CYVEREL.CommonBLL.DEncrypt
         /// <returns>明文</returns>
         public static byte[] Decrypt(byte[] encrypted, byte[] key)
         {
-            System.Security.Cryptography.TripleDESCryptoServiceProvider des = new System.Security.Cryptography.TripleDESCryptoServiceProvider();
-            des.Key = MakeMD5(key);
-            des.Mode = System.Security.Cryptography.CipherMode.ECB;
-            return des.CreateDecryptor().TransformFinalBlock(encrypted, 0, encrypted.Length);
+            using (System.Security.Cryptography.TripleDESCryptoServiceProvider des = new System.Security.Cryptography.TripleDESCryptoServiceProvider())
+            {
+                des.Key = MakeMD5(key);
+                des.Mode = System.Security.Cryptography.CipherMode.ECB;
+                using (System.Security.Cryptography.ICryptoTransform transform = des.CreateDecryptor())
+                {
+                    return transform.TransformFinalBlock(encrypted, 0, encrypted.Length);
+                }
+            }
         }
     }
 }
