@@ -144,6 +144,7 @@ namespace CYVEREL.CommonBLL.FileTransfer
             catch (Exception ex)
             {
                 SystemLogHelper.WriteSystemActionExceptionLog(dwbm, "", "FileTransferHelperRSJ.JDGetDeclarationResult", ex.Message + "\r\n" + ex.StackTrace);
+                throw new Exception(ex.Message, ex);
             }
             finally
             {
