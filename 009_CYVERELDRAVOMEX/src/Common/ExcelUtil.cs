@@ -292,6 +292,7 @@ namespace CYVEREL.DRAVOMEX.Common
                 redFontType.Color = HSSFColor.Red.Index;
 
                 ICellStyle redCellStyle = Workbook.CreateCellStyle();
+                Dictionary<int, ICellStyle> redCellStyles = new Dictionary<int, ICellStyle>();
 
                 foreach (DataGridViewRow row in rows)
                 {
@@ -313,11 +314,13 @@ namespace CYVEREL.DRAVOMEX.Common
                             txt = row.Cells[col.Name].FormattedValue.ToString();
                         }
 
-                        if (rowRed)
+                        if (rowRed && !redCellStyles.TryGetValue(j, out redCellStyle))
                         {
                             //单元格样式按列存储
+                            redCellStyle = Workbook.CreateCellStyle();
                             redCellStyle.CloneStyleFrom(CurrentSheet.GetColumnStyle(j));
                             redCellStyle.SetFont(redFontType);
+                            redCellStyles[j] = redCellStyle;
                         }
                         ICell cell = CurrentRow.CreateCell(j++);
                         cell.SetCellValue(txt);
@@ -387,7 +390,7 @@ namespace CYVEREL.DRAVOMEX.Common
                     for (int j = startColumn; j <= columnCount; j++)
                     {
                         ICell cell = sheetRow.GetCell(j);
-                        if (cell == null) continue;
+                        if (cell == null || j - startColumn >= dt.Columns.Count) continue;
 
                         //   获得列类型
                         switch (cell.CellType)
@@ -461,7 +464,7 @@ namespace CYVEREL.DRAVOMEX.Common
                     for (int j = startColumn; j <= columnCount; j++)
                     {
                         ICell cell = sheetRow.GetCell(j);
-                        if (cell == null) continue;
+                        if (cell == null || j - startColumn >= dt.Columns.Count) continue;
                         dtColumnIndex = j - startColumn;
                         objTemp = string.Empty;
                         //   获得列类型
@@ -576,7 +579,7 @@ namespace CYVEREL.DRAVOMEX.Common
             {
                 IntPtr vHandle = _lopen(fileNames, OF_READWRITE | OF_SHARE_DENY_NONE);
 
-                if (vHandle == HFILE_ERROR) return false;
+                if ((int)vHandle.ToInt64() == HFILE_ERROR.ToInt32()) return false;
 
                 CloseHandle(vHandle);
                 return true;
