@@ -110,12 +110,15 @@ namespace CYVEREL.DRAVOMEX.View.NBSCLC
             switch (BusinessCore.CurLCXX.LCJD)
             {
                 case 3:
+                    subForm_SCRY?.Dispose();
                     subForm_SCRY = null;
                     break;
                 case 4:
+                    subForm_BLJT?.Dispose();
                     subForm_BLJT = null;
                     break;
                 case 5:
+                    subForm_SCNB?.Dispose();
                     subForm_SCNB = null;
                     break;
                 default:
