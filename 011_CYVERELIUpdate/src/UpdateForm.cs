@@ -1294,6 +1294,7 @@ namespace CYVEREL.IUpdate {
             System.Drawing.Drawing2D.GraphicsPath myPath = new System.Drawing.Drawing2D.GraphicsPath();//建立绘图路径
             myPath.AddPolygon(pMyStruct);//添加多边形路径
             this.Region = new Region(myPath);//绘制多边形
+            myPath.Dispose();
             #endregion
         }
         protected override void WndProc(ref System.Windows.Forms.Message m) {
