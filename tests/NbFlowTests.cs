@@ -191,6 +191,32 @@ namespace NB.Tests
             }
         }
 
+        // A row with a note beyond the title row's columns neither ends the import nor loses the rows after it.
+        [Fact]
+        public void AnImportedRowWiderThanTheTitleRowKeepsItAndTheRowsAfterIt()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
+            var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = book.CreateSheet();
+            sheet.CreateRow(0).CreateCell(0).SetCellValue("身份证号");
+            NPOI.SS.UserModel.IRow row = sheet.CreateRow(1);
+            row.CreateCell(0).SetCellValue("T9011");
+            row.CreateCell(1).SetCellValue("备注");
+            sheet.CreateRow(2).CreateCell(0).SetCellValue("T9012");
+            using (FileStream fs = File.Create(path)) book.Write(fs);
+            try
+            {
+                using (var excel = new ExcelUtil(path))
+                {
+                    Assert.Equal(new[] { "身份证号", "T9011", "T9012" }, excel.GetFromSheet(0, 0, 0).AsEnumerable().Select(r => r[0].ToString()));
+                }
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
         [Fact]
         public void CountingTheYearAgainAddsNoMonthTwice()
         {
