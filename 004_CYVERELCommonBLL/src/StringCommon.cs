@@ -17,7 +17,7 @@ namespace CYVEREL.CommonBLL
     }
 
     /// <summary>
-    /// 印品表的列名（WinformHelper.6 以 CYVEREL.YPDM / CYVEREL.YPZT 引用）
+    /// 印品表的列名（WinformHelper.DataGridView 以 CYVEREL.YPDM / CYVEREL.YPZT 引用）
     /// </summary>
     public class YPColumns
     {
