@@ -20,7 +20,7 @@ namespace CYVEREL.CommonBLL
                 stream = new MemoryStream(Bytes);
                 using (Bitmap source = new Bitmap(stream))
                 {
-                    return new Bitmap((Image)source);
+                    return new Bitmap(source);
                 }
             }
             catch (ArgumentNullException ex)

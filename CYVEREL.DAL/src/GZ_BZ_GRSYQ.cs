@@ -22,12 +22,12 @@ namespace CYVEREL.DAL {
                 new System.Data.SqlClient.SqlParameter(dg3ypDAonQcOidMs0w.WP6RZJql8gZrNhVA9v.L3hoFlcqP6(17210), System.Data.SqlDbType.Char, 3),
                 new System.Data.SqlClient.SqlParameter(dg3ypDAonQcOidMs0w.WP6RZJql8gZrNhVA9v.L3hoFlcqP6(17224), System.Data.SqlDbType.SmallInt, 2)
             };
-            s[0].Value = (object)SBM;
-            s[1].Value = (object)FBNY;
-            s[2].Value = (object)GZLXBM;
-            s[3].Value = (object)SFBM;
-            s[4].Value = (object)XLBM;
-            s[5].Value = (object)SYNX;
+            s[0].Value = SBM;
+            s[1].Value = FBNY;
+            s[2].Value = GZLXBM;
+            s[3].Value = SFBM;
+            s[4].Value = XLBM;
+            s[5].Value = SYNX;
             return CYVEREL.CommonDAL.DbHelper.Exists(o.ToString(), s);
         }
 
@@ -46,13 +46,13 @@ namespace CYVEREL.DAL {
                 new System.Data.SqlClient.SqlParameter(dg3ypDAonQcOidMs0w.WP6RZJql8gZrNhVA9v.L3hoFlcqP6(17224), System.Data.SqlDbType.SmallInt, 2),
                 new System.Data.SqlClient.SqlParameter(dg3ypDAonQcOidMs0w.WP6RZJql8gZrNhVA9v.L3hoFlcqP6(18730), System.Data.SqlDbType.Decimal, 9)
             };
-            s[0].Value = (object)model.SBM;
-            s[1].Value = (object)model.FBNY;
-            s[2].Value = (object)model.GZLXBM;
-            s[3].Value = (object)model.SFBM;
-            s[4].Value = (object)model.XLBM;
-            s[5].Value = (object)model.SYNX;
-            s[6].Value = (object)model.JE;
+            s[0].Value = model.SBM;
+            s[1].Value = model.FBNY;
+            s[2].Value = model.GZLXBM;
+            s[3].Value = model.SFBM;
+            s[4].Value = model.XLBM;
+            s[5].Value = model.SYNX;
+            s[6].Value = model.JE;
             if (CYVEREL.CommonDAL.DbHelper.ExecuteSql(o.ToString(), s) > 0) {
                 return true;
             } else {
@@ -74,13 +74,13 @@ namespace CYVEREL.DAL {
                 new System.Data.SqlClient.SqlParameter(dg3ypDAonQcOidMs0w.WP6RZJql8gZrNhVA9v.L3hoFlcqP6(17210), System.Data.SqlDbType.Char, 3),
                 new System.Data.SqlClient.SqlParameter(dg3ypDAonQcOidMs0w.WP6RZJql8gZrNhVA9v.L3hoFlcqP6(17224), System.Data.SqlDbType.SmallInt, 2)
             };
-            s[0].Value = (object)model.JE;
-            s[1].Value = (object)model.SBM;
-            s[2].Value = (object)model.FBNY;
-            s[3].Value = (object)model.GZLXBM;
-            s[4].Value = (object)model.SFBM;
-            s[5].Value = (object)model.XLBM;
-            s[6].Value = (object)model.SYNX;
+            s[0].Value = model.JE;
+            s[1].Value = model.SBM;
+            s[2].Value = model.FBNY;
+            s[3].Value = model.GZLXBM;
+            s[4].Value = model.SFBM;
+            s[5].Value = model.XLBM;
+            s[6].Value = model.SYNX;
             if (CYVEREL.CommonDAL.DbHelper.ExecuteSql(o.ToString(), s) > 0) {
                 return true;
             } else {
@@ -100,12 +100,12 @@ namespace CYVEREL.DAL {
                 new System.Data.SqlClient.SqlParameter(dg3ypDAonQcOidMs0w.WP6RZJql8gZrNhVA9v.L3hoFlcqP6(17210), System.Data.SqlDbType.Char, 3),
                 new System.Data.SqlClient.SqlParameter(dg3ypDAonQcOidMs0w.WP6RZJql8gZrNhVA9v.L3hoFlcqP6(17224), System.Data.SqlDbType.SmallInt, 2)
             };
-            s[0].Value = (object)SBM;
-            s[1].Value = (object)FBNY;
-            s[2].Value = (object)GZLXBM;
-            s[3].Value = (object)SFBM;
-            s[4].Value = (object)XLBM;
-            s[5].Value = (object)SYNX;
+            s[0].Value = SBM;
+            s[1].Value = FBNY;
+            s[2].Value = GZLXBM;
+            s[3].Value = SFBM;
+            s[4].Value = XLBM;
+            s[5].Value = SYNX;
             if (CYVEREL.CommonDAL.DbHelper.ExecuteSql(o.ToString(), s) > 0) {
                 return true;
             } else {
@@ -125,12 +125,12 @@ namespace CYVEREL.DAL {
                 new System.Data.SqlClient.SqlParameter(dg3ypDAonQcOidMs0w.WP6RZJql8gZrNhVA9v.L3hoFlcqP6(17210), System.Data.SqlDbType.Char, 3),
                 new System.Data.SqlClient.SqlParameter(dg3ypDAonQcOidMs0w.WP6RZJql8gZrNhVA9v.L3hoFlcqP6(17224), System.Data.SqlDbType.SmallInt, 2)
             };
-            s[0].Value = (object)SBM;
-            s[1].Value = (object)FBNY;
-            s[2].Value = (object)GZLXBM;
-            s[3].Value = (object)SFBM;
-            s[4].Value = (object)XLBM;
-            s[5].Value = (object)SYNX;
+            s[0].Value = SBM;
+            s[1].Value = FBNY;
+            s[2].Value = GZLXBM;
+            s[3].Value = SFBM;
+            s[4].Value = XLBM;
+            s[5].Value = SYNX;
             new CYVEREL.Model.GZ_BZ_GRSYQ();
             System.Data.DataSet ap = CYVEREL.CommonDAL.DbHelper.Query(o.ToString(), s);
             if (ap.Tables[0].Rows.Count > 0) {
