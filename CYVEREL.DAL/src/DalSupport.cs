@@ -32,6 +32,17 @@ namespace CYVEREL.DAL
         internal const string Month02 = "-";
     }
 
+    internal static class IdList
+    {
+        /// <summary>
+        /// 逗号分隔的ID列表（可带单引号）逐个按数字写回，用于 in (...)
+        /// </summary>
+        internal static string AsNumbers(string idList)
+        {
+            return string.Join(",", System.Array.ConvertAll(idList.Split(','), s => long.Parse(s.Trim().Trim('\'')).ToString()));
+        }
+    }
+
     internal static class DSPage
     {
         /// <summary>

@@ -182,7 +182,7 @@ namespace CYVEREL.DAL
         {
             StringBuilder strSql=new StringBuilder();
             strSql.Append(WP6RZJql8gZrNhVA9v.L3hoFlcqP6(94734));
-            strSql.Append(WP6RZJql8gZrNhVA9v.L3hoFlcqP6(618) + string.Join(",", IDlist.Split(',').Select(s => long.Parse(s.Trim().Trim('\'')).ToString()).ToArray()) + WP6RZJql8gZrNhVA9v.L3hoFlcqP6(650));
+            strSql.Append(WP6RZJql8gZrNhVA9v.L3hoFlcqP6(618) + IdList.AsNumbers(IDlist) + WP6RZJql8gZrNhVA9v.L3hoFlcqP6(650));
             int rows=DbHelper.ExecuteSql(strSql.ToString());
             if (rows > 0)
             {
@@ -374,7 +374,7 @@ namespace CYVEREL.DAL
 
         public bool SetValueByID(string idlist, string valStr)
         {
-            string strSql = WP6RZJql8gZrNhVA9v.L3hoFlcqP6(94654) + valStr + WP6RZJql8gZrNhVA9v.L3hoFlcqP6(95448) + string.Join(",", idlist.Split(',').Select(s => long.Parse(s.Trim().Trim('\'')).ToString()).ToArray()) + WP6RZJql8gZrNhVA9v.L3hoFlcqP6(54838);
+            string strSql = WP6RZJql8gZrNhVA9v.L3hoFlcqP6(94654) + valStr + WP6RZJql8gZrNhVA9v.L3hoFlcqP6(95448) + IdList.AsNumbers(idlist) + WP6RZJql8gZrNhVA9v.L3hoFlcqP6(54838);
             return DbHelper.ExecuteSql(strSql) > 0;
 
         }

@@ -136,7 +136,7 @@ namespace CYVEREL.DAL
         {
             StringBuilder builder = new StringBuilder();
             builder.Append("delete from QX_YHXXB ");
-            builder.Append(" where ID in (" + string.Join(",", Array.ConvertAll(IDlist.Split(','), s => long.Parse(s.Trim().Trim('\'')).ToString())) + ")  ");
+            builder.Append(" where ID in (" + IdList.AsNumbers(IDlist) + ")  ");
             return DbHelper.ExecuteSql(builder.ToString()) > 0;
         }
 
