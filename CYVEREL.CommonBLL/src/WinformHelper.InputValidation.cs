@@ -684,7 +684,7 @@ namespace CYVEREL.CommonBLL
                     if (is_负号) str = "-" + str;
 
                     //正则表达式判断字符串是否全部是数字  
-                    if (Regex.IsMatch(str, @"[^0-9]+"))
+                    if (Regex.IsMatch(str, @"^-?[0-9]+$"))
                     {
                         num = int.Parse(str);
                     }
@@ -702,7 +702,7 @@ namespace CYVEREL.CommonBLL
             {
                 if (!string.IsNullOrEmpty(str))
                     //正则表达式判断字符串是否全部是数字  
-                    if (Regex.IsMatch(str, @"[^0-9]+"))
+                    if (Regex.IsMatch(str, @"^-?[0-9]+(\.[0-9]+)?$"))
                     {
                         num = decimal.Parse(str);
                     }
