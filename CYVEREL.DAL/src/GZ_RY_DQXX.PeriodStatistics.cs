@@ -24,21 +24,20 @@ namespace CYVEREL.DAL
                 strSql.AppendLine(strZD2 + ",");
             }
             strSql.AppendLine("select @cs = @cs + ' dbo.FUN_GetData'+str(zdnum,3,0)+'(a.createtime,0123456789,"
-                + ys.ToString() + ") as '+ZD+',' FROM Tab_OPZD_ZD  WITH (NOLOCK) WHERE CHECKED=1 ORDER BY XH"
-                + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "");
-            strSql.AppendLine("select @cs2=stuff((select DISTINCT ','+ZDNUM+'|'+ZD FROM Tab_OPZD_ZD  WITH (NOLOCK) WHERE CHECKED=1  for XML PATH('')),1,1,'') "
-                + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "");
-            strSql.AppendLine("" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "");
-            strSql.AppendLine("" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "");
-            strSql.AppendLine("" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "");
-            strSql.AppendLine("" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "");
-            strSql.AppendLine("" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "");
-            strSql.AppendLine("" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "");
-            strSql.AppendLine("" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "");
-            strSql.AppendLine("" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "");
-            strSql.AppendLine("" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "");
-            strSql.AppendLine("" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "" + ys.ToString() + "");
-            strSql.AppendLine("" + ys.ToString() + "");
+                + ys.ToString() + ") as '+ZD+',' FROM Tab_OPZD_ZD  WITH (NOLOCK) WHERE CHECKED=1 ORDER BY XH");
+            strSql.AppendLine("select @cs2=stuff((select DISTINCT ','+ZDNUM+'|'+ZD FROM Tab_OPZD_ZD  WITH (NOLOCK) WHERE CHECKED=1  for XML PATH('')),1,1,'') ");
+            strSql.AppendLine("");
+            strSql.AppendLine("");
+            strSql.AppendLine("");
+            strSql.AppendLine("");
+            strSql.AppendLine("");
+            strSql.AppendLine("");
+            strSql.AppendLine("");
+            strSql.AppendLine("");
+            strSql.AppendLine("");
+            strSql.AppendLine("");
+            strSql.AppendLine("");
+            strSql.AppendLine(";WITH K AS (");
             strSql.AppendLine("SELECT ");
             if (strZD.Trim() != "")
             {
@@ -62,7 +61,7 @@ namespace CYVEREL.DAL
             {
                 strSql.AppendLine("WHERE " + strWhere1);
             }
-            strSql.AppendLine(") ");
+            strSql.AppendLine("UNION ALL ");
             strSql.AppendLine("SELECT ");
             if (strZD.Trim() != "")
             {
@@ -86,6 +85,7 @@ namespace CYVEREL.DAL
             {
                 strSql.AppendLine("WHERE " + strWhere2);
             }
+            strSql.AppendLine(") ");
             strSql.AppendLine("SELECT * FROM K WHERE 1=1  " + strWhere3);
             return DbHelper.Query(strSql.ToString()); 
         }
@@ -100,6 +100,7 @@ namespace CYVEREL.DAL
             {
                 strSql.AppendLine(strZD2 + ",");
             }
+            strSql.AppendLine(";WITH K AS (");
             strSql.AppendLine("SELECT ");
             if (strZD.Trim() != "")
             {
@@ -123,7 +124,7 @@ namespace CYVEREL.DAL
             {
                 strSql.AppendLine("WHERE " + strWhere1);
             }
-            strSql.AppendLine(") ");
+            strSql.AppendLine("UNION ALL ");
             strSql.AppendLine("SELECT ");
             if (strZD.Trim() != "")
             {
@@ -147,6 +148,7 @@ namespace CYVEREL.DAL
             {
                 strSql.AppendLine("WHERE " + strWhere2);
             }
+            strSql.AppendLine(") ");
 
 
             StringBuilder strSqlQJPJ = new StringBuilder();
@@ -200,9 +202,10 @@ namespace CYVEREL.DAL
             {
                 strSql.AppendLine(strZD2 + ",");
             }
-            strSql.AppendLine("select @cs = @cs + ' dbo.FUN_GetData'+str(zdnum,3,0)+'(a.createtime,0123456789," + ys.ToString() + ") as '+ZD+',' FROM Tab_OPZD_ZD WITH (NOLOCK) where checked=1 ORDER BY XH" + ys.ToString() + "");
-            strSql.AppendLine("select @cs2=stuff((select distinct ','+ZDNUM+'|'+ZD from Tab_OPZD_ZD  WITH (NOLOCK) WHERE CHECKED=1  for XML PATH('')),1,1,'') " + ys.ToString() + "" + ys.ToString() + "");
+            strSql.AppendLine("select @cs = @cs + ' dbo.FUN_GetData'+str(zdnum,3,0)+'(a.createtime,0123456789," + ys.ToString() + ") as '+ZD+',' FROM Tab_OPZD_ZD WITH (NOLOCK) where checked=1 ORDER BY XH");
+            strSql.AppendLine("select @cs2=stuff((select distinct ','+ZDNUM+'|'+ZD from Tab_OPZD_ZD  WITH (NOLOCK) WHERE CHECKED=1  for XML PATH('')),1,1,'') ");
             strSql.AppendLine("");
+            strSql.AppendLine(";WITH K AS (");
             strSql.AppendLine("SELECT ");
             if (strZD.Trim() != "")
             {
@@ -217,7 +220,7 @@ namespace CYVEREL.DAL
             {
                 strSql.AppendLine("WHERE " + strWhere1);
             }
-            strSql.AppendLine(") ");
+            strSql.AppendLine("UNION ALL ");
             strSql.AppendLine("SELECT ");
             if (strZD.Trim() != "")
             {
@@ -231,6 +234,7 @@ namespace CYVEREL.DAL
             {
                 strSql.AppendLine("WHERE " + strWhere2);
             }
+            strSql.AppendLine(") ");
             strSql.AppendLine("SELECT * FROM K WHERE 1=1  " + strWhere3);
             return DbHelper.Query(strSql.ToString());
         }
