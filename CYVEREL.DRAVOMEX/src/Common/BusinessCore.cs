@@ -74,9 +74,9 @@ namespace CYVEREL.DRAVOMEX.Common
         /// </summary>
         public static void ResetLCJD()
         {
-            DbHelper.ExecuteSql(string.Format(@"delete from NB_BBZB where TJND={0} and TJKJ={1} ", CurLCXX.TJND, CurLCXX.TJKJ) +
-                string.Format(@" delete from NB_ZJ where  BBZB in
-(select ID from NB_BBZB where TJND={0} and TJKJ={1})  ", CurLCXX.TJND, CurLCXX.TJKJ));
+            DbHelper.ExecuteSql(string.Format(@" delete from NB_ZJ where  BBZB in
+(select ID from NB_BBZB where TJND={0} and TJKJ={1})  ", CurLCXX.TJND, CurLCXX.TJKJ) +
+                string.Format(@"delete from NB_BBZB where TJND={0} and TJKJ={1} ", CurLCXX.TJND, CurLCXX.TJKJ));
             var model = CurLCXX;
             model.LCJD = 2;
             model.ZZLCJD = 2;
@@ -408,8 +408,8 @@ namespace CYVEREL.DRAVOMEX.Common
             }
             else
             {
-                string strSQL = "UPDATE NB_RYXX SET XL=XL+50 WHERE " + string.Join(" OR ", Dict_dyhqnbzdzb.Select(m => string.Format("(DYHQNBZDZB='{0}' AND NNF={1})", (m.Key ?? "").Replace("'", "''"), m.Value)))
-                    + " AND  " + filterSql;
+                string strSQL = "UPDATE NB_RYXX SET XL=XL+50 WHERE (" + string.Join(" OR ", Dict_dyhqnbzdzb.Select(m => string.Format("(DYHQNBZDZB='{0}' AND NNF={1})", (m.Key ?? "").Replace("'", "''"), m.Value)))
+                    + ") AND  " + filterSql;
                 return DbHelper.ExecuteSql(strSQL) > 0;
             }
         }
