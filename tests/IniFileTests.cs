@@ -40,7 +40,7 @@ namespace NB.Tests
         public void IniHelperListsSectionsAndKeyValuesAndDeletesAKey()
         {
             string path = Path.Combine(dir, "a.ini");
-            File.WriteAllText(path, "; comment\n[A]\nx = 1\ny\n\n[B]\nz=\"引号\"\n");
+            File.WriteAllText(path, "; comment\n[A]\nx = 1\ny\nu = a=b\n\n[B]\nz=\"引号\"\n");
 
             INIHelper.Write("A", "w", "2", path);
             Assert.Equal("引号", INIHelper.Read("b", "Z", path));
@@ -50,8 +50,8 @@ namespace NB.Tests
             Assert.Equal(0, INIHelper.GetAllSectionNames(out sections, path));
             Assert.Equal(new[] { "A", "B" }, sections);
             INIHelper.GetAllKeyValues("a", out keys, out values, path);
-            Assert.Equal(new[] { "x", "y", "w" }, keys);
-            Assert.Equal(new[] { "1", "", "2" }, values);
+            Assert.Equal(new[] { "x", "y", "u", "w" }, keys);
+            Assert.Equal(new[] { "1", "", "a=b", "2" }, values);
             Assert.Equal("", INIHelper.Read("B", "z", path));
             Assert.Equal(-1, INIHelper.GetAllSectionNames(out sections, Path.Combine(dir, "none.ini")));
         }

@@ -104,9 +104,10 @@ namespace CYVEREL.CommonBLL
             values = new string[arrayList.Count];
             for (int i = 0; i < arrayList.Count; i++)
             {
-                // Each entry is split on '=', and a line with no '=' becomes a key with an empty
-                // value. Example: "a = 1\0b\0" gives keys a, b and values 1, "".
-                string[] sArray = arrayList[i].ToString().Split('=');
+                // Each entry is split at its first '=', so the value keeps any later '=', and a
+                // line with no '=' becomes a key with an empty value. Example: "a = 1\0b\0" gives
+                // keys a, b and values 1, "".
+                string[] sArray = arrayList[i].ToString().Split(new[] { '=' }, 2);
                 if (sArray.Length == 2)
                 {
                     keys[i] = sArray[0].Trim();
