@@ -8,7 +8,7 @@ namespace CYVEREL.CommonBLL
     {
         private readonly string url;
         private readonly Timer timer;
-        private bool isConnected;
+        private bool? isConnected;
         private readonly object checkLock = new object();
 
         public event EventHandler Connected;
@@ -18,14 +18,7 @@ namespace CYVEREL.CommonBLL
         {
             this.url = url;
 
-            //初始化检查是否联网
-            isConnected = CheckUrlStatus();
-            if (isConnected)
-                OnConnected();
-            else
-                OnDisconnected();
-
-            //启动定时器
+            //启动定时器：首次检查在事件订阅之后报告初始联网状态
             timer = new Timer(interval);
             timer.Elapsed += CheckUrl;
             timer.Start();
@@ -36,12 +29,12 @@ namespace CYVEREL.CommonBLL
             bool status = CheckUrlStatus();
             lock (checkLock)
             {
-            if (status && !isConnected)
+            if (status && isConnected != true)
             {
                 //如果之前断开，则连通了，触发Connected事件
                 OnConnected();
             }
-            else if (!status && isConnected)
+            else if (!status && isConnected != false)
             {
                 //如果之前连通，则断开了，触发Disconnected事件
                 OnDisconnected();
