@@ -88,7 +88,7 @@ namespace CYVEREL.CommonBLL
             dRow["C2"] = "SGZP";
             dTable.Rows.Add(dRow);
 
-            BindComboBox(cbox, dTable, "C2", "C1", kbh);
+            BindComboBox(cbox, dTable, "C1", "C2", kbh);
         }
 
         /// <summary>

@@ -454,7 +454,7 @@ namespace LorneTec
             newrow["VALUE"] = "B";
 
             dt.Rows.Add(newrow);
-            BindComboBox(cbox, dt, "VALUE", "SYZT");
+            BindComboBox(cbox, dt, "SYZT", "VALUE");
         }
 
         /// <summary>
