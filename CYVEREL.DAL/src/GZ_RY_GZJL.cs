@@ -1795,7 +1795,8 @@ FROM [{SSQY}GZ].[dbo].GZ_RY_GZJL a,
 and a.XJGZ=b.JBGZ and a.ZWGZ=b.ZWGZ
 and ( a.JB<>b.JB or a.XJ<>b.XJ)
 and a.BZND+a.BZYF>b.BZND+b.BZYF
-and a.BZND+a.BZYF>{KSSJ} and a.BZND+a.BZYF<={JSSJ}";
+and a.BZND+a.BZYF>{KSSJ} and a.BZND+a.BZYF<={JSSJ}
+and a.RYBM=@RYBM";
 
             if (WinformHelper.Is_jbt_Same_date())
             {
@@ -1812,7 +1813,8 @@ and a.BZND+a.BZYF>{KSSJ} and a.BZND+a.BZYF<={JSSJ}";
 						and a.JBKHND=b.JBKHND
 						and ( a.JB<>b.JB or a.XJ<>b.XJ)
 						and a.BZND+a.BZYF>b.BZND+b.BZYF
-						and a.BZND+a.BZYF>{KSSJ} and a.BZND+a.BZYF<={JSSJ}";
+						and a.BZND+a.BZYF>{KSSJ} and a.BZND+a.BZYF<={JSSJ}
+						and a.RYBM=@RYBM";
             }
 
             sql = sql.Replace("{SSQY}", ssqy)
@@ -1820,7 +1822,7 @@ and a.BZND+a.BZYF>{KSSJ} and a.BZND+a.BZYF<={JSSJ}";
                 .Replace("{KSSJ}", kssj)
                 .Replace("{JSSJ}", jssj);
 
-            return DbHelper.Query(sql).Tables[0];
+            return DbHelper.Query(sql, new SqlParameter("@RYBM", SqlDbType.VarChar, 16) { Value = rybm }).Tables[0];
         }
 
         public System.Data.DataTable GetGZBDMXList(string ssqy,
