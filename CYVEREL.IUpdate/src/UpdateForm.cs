@@ -934,8 +934,9 @@ namespace CYVEREL.IUpdate {
             var fal = (InheritanceFlags.ObjectInherit |
             InheritanceFlags.ContainerInherit);
             var accessControl = info.GetAccessControl(AccessControlSections.All);
+            // Full control for the running user only, not every user: the programs in this folder are run later.
             var accessRule = new FileSystemAccessRule(
-            "EveryOne", FileSystemRights.FullControl, fal, PropagationFlags.None, AccessControlType.Allow);
+            WindowsIdentity.GetCurrent().User, FileSystemRights.FullControl, fal, PropagationFlags.None, AccessControlType.Allow);
             accessControl.ModifyAccessRule(
             AccessControlModification.Reset, accessRule, out isModified);
             info.SetAccessControl(accessControl);
