@@ -356,6 +356,11 @@ namespace CYVEREL.DAL
             strSql.Append(WP6RZJql8gZrNhVA9v.L3hoFlcqP6(1190));
             if (!string.IsNullOrEmpty(orderby.Trim()))
             {
+                // orderby goes into the statement as text, so it may hold sort columns only: name [asc|desc], ...
+                if (!System.Text.RegularExpressions.Regex.IsMatch(orderby, @"^\s*[\w.]+(\s+(asc|desc))?(\s*,\s*[\w.]+(\s+(asc|desc))?)*\s*$", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+                {
+                    throw new ArgumentException("orderby");
+                }
                 strSql.Append(WP6RZJql8gZrNhVA9v.L3hoFlcqP6(1248) + orderby);
             }
             else
