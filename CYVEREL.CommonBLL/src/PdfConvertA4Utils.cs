@@ -1,8 +1,8 @@
 /*
  * Copies every page of a source PDF into a new target PDF, redrawing each page onto an A4 sheet
  * with separate horizontal and vertical scale factors. Portrait pages get an upright A4 sheet, and
- * all other pages get an A4 sheet turned sideways. All exceptions are caught and dropped, so
- * callers get no signal when the conversion fails.
+ * all other pages get an A4 sheet turned sideways. An exception is passed on to the caller, so a
+ * failed conversion is not taken for a finished one.
  */
 using System;
 using System.IO;
@@ -25,8 +25,8 @@ namespace CYVEREL.CommonBLL
         {
             try
             {
-                // CreateNew throws if the target already exists; the catch below swallows that
-                // error, so nothing is written.
+                // CreateNew throws if the target already exists; the catch below passes that
+                // error on, so nothing is written.
                 using (var output = new FileStream(target, FileMode.CreateNew, FileAccess.ReadWrite))
                 using (PdfReader reader = new PdfReader(source))
                 using (Document document = new Document())
@@ -74,7 +74,7 @@ namespace CYVEREL.CommonBLL
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
 

@@ -78,7 +78,7 @@ namespace CYVEREL.CommonBLL
             }
             catch (Exception)
             {
-                return null;
+                throw;
             }
         }
 

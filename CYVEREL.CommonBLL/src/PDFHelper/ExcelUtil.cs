@@ -115,6 +115,7 @@ namespace CYVEREL.CommonBLL.PDFHelper
 			}
 			catch
 			{
+				throw;
 			}
 		}
 
