@@ -22,6 +22,15 @@ namespace CYVEREL.CommonBLL
         }
 
         /// <summary>
+        /// 指定目标表名
+        /// </summary>
+        /// <param name="tableName"></param>
+        public ModelToSqlHelper(string tableName)
+        {
+            Table_Name = tableName;
+        }
+
+        /// <summary>
         /// 实体转sql脚本
         /// </summary>
         /// <typeparam name="T"></typeparam>
