@@ -1161,9 +1161,9 @@ namespace CYVEREL.CommonBLL
             }
             catch
             {
-
+                throw;
             }
-            return val.ToString();
+            return Convert.ToString(val);
         }
 
 
