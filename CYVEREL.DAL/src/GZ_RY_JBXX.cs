@@ -1257,7 +1257,7 @@ DBO.F_GET_ZDZ(DWBM,'QXK25',GWYDJBZ) AS GWYDJSL,BY1,BY2,BY3,BY4,BY5,BY6,BY7,BY8,B
 BY11,BY12,BY13,BY14,BY15,BY16,BY17,BY18,BY19,BY20,BY21,BY22,BY23,JRDWLX,DBO.F_GET_ZDZ(DWBM,'QXK25',JRDWLX) AS JRDWLXMC,RYID,GRBH,YCTXYY,DBO.F_GET_ZDZ(DWBM,'QXK25',YCTXYY) AS YCTXYYMC,YTNS,YTYS,ZGJZXSPSJ,ZGJSPSJ,ZGJSPBZ,ZGJSPRY,
 CSXGGSJ, DBO.F_GET_ZDZ(DWBM,'QXK07',CSXGGSJ) AS CSXGGSJMC,BY24,BY25,BY26,BY27,BY28,BY29,BZXZ_SPR,BZXZ_SPSJ,BZXZ_SPBZ,BZXZ_CZNR,BZXZ_YBZXZ
 FROM ( ");
-			strSql.Append(" SELECT *, ROW_NUMBER() OVER (");
+			strSql.Append(" SELECT ROW_NUMBER() OVER (");
 			if (!string.IsNullOrEmpty(orderby.Trim()))
 			{
 				strSql.Append("order by T." + orderby );
@@ -1559,7 +1559,7 @@ FROM ( ");
                                      DBO.F_GET_ZDZ(A.DWBM,'BZLX',[BZXZ]) AS BZXZMC, 
                                      DBO.F_GET_ZDZ(A.DWBM,'SFFPDHKZC',[GWYDJBZ]) AS GWYDJSL, 
                                      DBO.F_GET_ZDZ(A.DWBM,'SFFPDHKZC',[JRDWLX]) AS JRDWLXMC,
-                                     DECODESTRING([SFZH]) AS SFZHMW,DECODESTRING(XM) AS XMMW
+                                     DBO.DECODESTRING([SFZH]) AS SFZHMW,DBO.DECODESTRING(XM) AS XMMW
                              FROM GZ_RY_JBXX as A
                              LEFT JOIN GZ_RY_SR_YHK GRYHK ON (A.DWBM=GRYHK.DWBM AND A.RYBM=GRYHK.RYBM)");
             if (strWhere.Trim() != "")
@@ -1584,7 +1584,7 @@ FROM ( ");
                                        case when ((DATEDIFF(yy, csrq, getdate()) between 18 and 45 and sex = '1')
                                        or (DATEDIFF(yy, csrq, getdate()) between 18 and 55 and sex = '2')) then '是' else '否' end as SFQZMJ        
                                 FROM    (SELECT * FROM gz_ry_jbxx A");
-            strSql.AppendLine(@"WHERE   DECODESTRING(A.XM) NOT LIKE '%空岗%'
+            strSql.AppendLine(@"WHERE   DBO.DECODESTRING(A.XM) NOT LIKE '%空岗%'
                                         AND ( ( ( A.DJSJ >= '" + SqlText(kssj) + "'AND A.DJSJ <= '" + SqlText(jssj) + @"')
                                               )
                                             OR RYZT = '登记' OR RYZT = '借款' OR RYZT = '离休'
@@ -1891,7 +1891,7 @@ FROM ( ");
 		                          isnull(B.SSQY,1) as SSQY,'' as ZCDWGMLX,isnull(dbo.decodestring(beizhu),'')as BEIZHU
                                     from gwsz_ry_cljl as A 
                                 left join gz_ry_jbxx as B on A.dwbm = B.dwbm and A.rybm = B.rybm
-                                left join gwsz_ry_ndtg as C on A.dwbm = C.dwbm and (A.rybm = C.rybm collate Chinese_RC_CI_AS)  
+                                left join gwsz_ry_ndtg as C on A.dwbm = C.dwbm and (A.rybm = C.rybm collate Chinese_PRC_CI_AS)  
                                     where A.dwbm <> a.clsqbm and A.spjg = '不通过' and A.DWBM = '" + SqlText(DWBM) + "' and A.CLSQBM = '" + SqlText(HMCDWBM) + "'");
             return DbHelper.Query(sb.ToString());
         }
