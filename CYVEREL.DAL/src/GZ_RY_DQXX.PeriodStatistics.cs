@@ -226,7 +226,8 @@ namespace CYVEREL.DAL
             {
                 strSql.AppendLine(strZD);
             }
-            strSql.AppendLine("");
+            strSql.AppendLine(",a.createtime as BZRQ"
+                +" from (select * from GZ_RY_DQXX where DISABLED in(0,1) )a ");
             strSql.AppendLine(" JOIN GZ_RY_GZCL_YGQ h  WITH (NOLOCK) ON h.cmcfactorycode=a.cmcfactorycode ");
             strSql.AppendLine("");
             strSql.AppendLine("");
