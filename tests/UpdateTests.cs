@@ -46,6 +46,7 @@ namespace NB.Tests
                 Assert.Contains("key=\"TestKey\" value=\"new\"", config);
                 Assert.DoesNotContain("key=\"TestKey\" value=\"old\"", config);
                 Assert.Contains("key=\"NewKey\" value=\"added\"", config);
+                Assert.Contains("<enforceFIPSPolicy enabled=\"false\" />", config);
             }
         }
 
@@ -80,7 +81,7 @@ namespace NB.Tests
                 File.WriteAllText(Path.Combine(ProgramDir, Program + ".exe.config"),
                     "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<configuration>\n  <appSettings>\n" +
                     "    <add key=\"ConnectionString\" value=\"" + GalneLio.DEncrypt.Encrypt(Conn) + "\" />\n" +
-                    "    <add key=\"TZBBS\" value=\"1\" />\n    <add key=\"TestKey\" value=\"old\" />\n  </appSettings>\n</configuration>\n");
+                    "    <add key=\"TZBBS\" value=\"1\" />\n    <add key=\"TestKey\" value=\"old\" />\n  </appSettings>\n  <runtime />\n</configuration>\n");
                 File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "NB.IUpdate.exe.config"), Path.Combine(ProgramDir, "NB.IUpdate.exe.config"));
                 Exec("create table " + Table + " (V nvarchar(10))");
                 foreach (string sql in File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CreateRSB.txt")).Split('^'))
@@ -100,7 +101,7 @@ namespace NB.Tests
                 Write(src, "sql/old.sql", "insert into " + Table + " (V) values ('old')");
                 Write(src, "sql/new.sql", "insert into " + Table + " (V) values ('new')");
                 Write(src, "update/lib/part.txt", "program v2");
-                Write(src, "update/updateConfig.xml", "<configuration><appSettings><add key=\"TestKey\" value=\"new\" /><add key=\"NewKey\" value=\"added\" /></appSettings></configuration>");
+                Write(src, "update/updateConfig.xml", "<configuration><appSettings><add key=\"TestKey\" value=\"new\" /><add key=\"NewKey\" value=\"added\" /></appSettings><runtime><enforceFIPSPolicy enabled=\"false\" /></runtime></configuration>");
                 var tar = Process.Start(new ProcessStartInfo("tar", "-czf \"" + Path.Combine(ProgramDir, "DSUpdate.tar.gz") + "\" -C \"" + src + "\" .") { UseShellExecute = false });
                 tar.WaitForExit();
                 Assert.Equal(0, tar.ExitCode);
