@@ -43,7 +43,7 @@ namespace CYVEREL.DAL
             string ncjgygs = "";
             if (FL == GWGZFLConst.GWGZId)//ljs 岗位工资
             {
-                monthofAlias = " jtdwhj.MONTHOF";
+                monthofAlias = " t.MONTHOF";
                 jtdwhjAliasName = " DW=e0180,";
                 ncjgygsName = " left outer join GZ_CSSZ24 ncjgygs on ncjgygs.DWBM=t.DW ";
                 ncjgygs = " and C_XZJGYGS= '5'";
@@ -64,7 +64,7 @@ namespace CYVEREL.DAL
             }
             else if (FL == GWGZFLConst.ZSTYId)//ljs 什两同益
             {
-                monthofAlias = " jtdwhj.MONTHOF";
+                monthofAlias = " t.MONTHOF";
                 jtdwhjAliasName = " DW=e0180,";
                 ncjgygsName = " left outer join JXGZ_GRZHQDY ncjgygs on ncjgygs.DWBM=t.DW ";
                 ncjgygs = " and HXFS= '恒定'";
