@@ -138,6 +138,10 @@ namespace NB.Tests
                 Assert.StartsWith("个人状态异常,", (string)ry.Rows[2]["WCYTJYY"]);
                 Assert.False(Convert.ToBoolean(ry.Rows[2]["SFCYTJ"]));
                 Assert.DoesNotContain("个人状态异常", (string)ry.Rows[0]["WCYTJYY"]);
+                // A retired person of status code 24232 is checked for pension clearing as well.
+                var retired = new CYVEREL.DRAVOMEX.Model.NB_RYXX { GZSFBM = "24232", RYZT = "已退", DQZWBM = "", JBDC = 0 };
+                BusinessCore.GetListOfCYTJ(new System.Collections.Generic.List<CYVEREL.DRAVOMEX.Model.NB_RYXX> { retired });
+                Assert.Contains(",当期绩点<0,是离退休人员", retired.WCYTJYY);
 
                 // The user lets the first two take part.
                 DataGridView people = Find<DataGridView>(form.GetContentControl(), "dgvRY");

@@ -271,7 +271,7 @@ namespace CYVEREL.DRAVOMEX.Common
 
             //养老 清退人员
             List<NB_RYXX> listQTYL = list.Where(m => (m.GZSFBM == "49058" || m.GZSFBM == "61966" ||
-            m.GZSFBM == "-12-01" || m.GZSFBM == "52658") &&
+            m.GZSFBM == "24232" || m.GZSFBM == "52658") &&
             (m.RYZT == "已退" || (m.JSSJ == BusinessCore.CurLCXX.TJND + "-12-01" && m.DQZWBM != "Z1" && m.DQZWBM != "Z9"))).ToList();
 
             list2 = listQTYL.Where(m => (((m.GZSFBM == "49058" && !m.DQZJFLBM.StartsWith("Z5") &&
