@@ -496,7 +496,7 @@ namespace CYVEREL.IUpdate {
 
 
             XmlNode xn = doc.SelectSingleNode("//enforceFIPSPolicy");
-            if (xn == null) { xn = doc.SelectSingleNode("//runtime").AppendChild(doc.CreateElement("enforceFIPSPolicy")); }
+            if (xn == null) { SetValueRuntime(path, name, Xvalue, false); return; }
             XmlElement xe = (XmlElement)xn;
             xe.SetAttribute("enabled", Xvalue);
             doc.Save(path);
